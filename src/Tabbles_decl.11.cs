@@ -714,11 +714,11 @@ public static partial class Tabbles_decl
         return false;
     }
 
-    [Serializable, SpecialName, DebuggerTypeProxy(typeof(Tabbles_decl.formula_key.AtomicFormulaProxy)), DebuggerDisplay("{__DebugDisplay(),nq}")]
+    [Serializable, SpecialName, DebuggerTypeProxy(typeof(Tabbles_decl.formula_key.Fk_atomic_proxy)), DebuggerDisplay("{__DebugDisplay(),nq}")]
     public partial class Fk_atomic : Tabbles_decl.formula_key
     {
       /// <summary>
-      /// Read through Item. Hidden in the debugger, where AtomicFormulaProxy shows it instead.
+      /// Read through Item. Hidden in the debugger, where Fk_atomic_proxy shows it instead.
       /// </summary>
       [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
       internal readonly Tabbles_decl.atom_key item;

@@ -529,6 +529,18 @@ public static partial class Tabbles_decl {
         }
     }
     
+    internal partial class ui_element_predicate {
+        public override bool Invoke(global::System.Windows.UIElement element) {
+            return element != null;
+        }
+    }
+    
+    internal partial class object_to_ui_element {
+        public override global::System.Windows.UIElement Invoke(object obj) {
+            return obj as global::System.Windows.UIElement;
+        }
+    }
+    
     [global::System.Serializable]
     [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Auto, CharSet=global::System.Runtime.InteropServices.CharSet.Auto)]
     [global::System.Diagnostics.DebuggerDisplay("{__DebugDisplay(),nq}")]

@@ -314,23 +314,190 @@ public static partial class Tabbles_decl{
         }
     }
 
+    /// <summary>
+    /// The order in which the compact (ungrouped) dialog lists tags.
+    /// </summary>
     [Serializable]
     [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
     [DebuggerDisplay("{__DebugDisplay(),nq}")]
     [CompilationMapping(SourceConstructFlags.SumType)]
-    public abstract partial class cn2 : IStructuralEquatable, IComparable, IStructuralComparable {
+    public class compact_sort : IStructuralEquatable, IComparable, IStructuralComparable {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly cn2 _unique_Cn2_items_whose_color_has_no_name = new _Cn2_items_whose_color_has_no_name();
+        internal readonly int _tag;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal static readonly cn2 _unique_Cn2_items_without_color = new _Cn2_items_without_color();
+        internal static readonly compact_sort _unique_Cs_name = new compact_sort(0);
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly compact_sort _unique_Cs_usage_count = new compact_sort(1);
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly compact_sort _unique_Cs_last_usage_time = new compact_sort(2);
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly compact_sort _unique_Cs_creation_date = new compact_sort(3);
 
         [DebuggerNonUserCode]
-        internal cn2() {
+        internal compact_sort(int _tag) {
+            this._tag = _tag;
         }
 
         [DebuggerNonUserCode]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static cn2 Cn2_items_without_color {
+        public static compact_sort Cs_creation_date {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 3)]
+            get {
+                return _unique_Cs_creation_date;
+            }
+        }
+
+        [DebuggerNonUserCode]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public bool IsCs_creation_date {
+            [DebuggerNonUserCode]
+            get {
+                return Tag == 3;
+            }
+        }
+
+        [DebuggerNonUserCode]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static compact_sort Cs_last_usage_time {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 2)]
+            get {
+                return _unique_Cs_last_usage_time;
+            }
+        }
+
+        [DebuggerNonUserCode]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public bool IsCs_last_usage_time {
+            [DebuggerNonUserCode]
+            get {
+                return Tag == 2;
+            }
+        }
+
+        [DebuggerNonUserCode]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static compact_sort Cs_usage_count {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
+            get {
+                return _unique_Cs_usage_count;
+            }
+        }
+
+        [DebuggerNonUserCode]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public bool IsCs_usage_count {
+            [DebuggerNonUserCode]
+            get {
+                return Tag == 1;
+            }
+        }
+
+        [DebuggerNonUserCode]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static compact_sort Cs_name {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
+            get {
+                return _unique_Cs_name;
+            }
+        }
+
+        [DebuggerNonUserCode]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public bool IsCs_name {
+            [DebuggerNonUserCode]
+            get {
+                return Tag == 0;
+            }
+        }
+
+        [DebuggerNonUserCode]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public int Tag {
+            [DebuggerNonUserCode]
+            get {
+                return _tag;
+            }
+        }
+
+        internal object __DebugDisplay() {
+            PrintfFormat<FSharpFunc<compact_sort, string>, Unit, string, string> format =
+                new PrintfFormat<FSharpFunc<compact_sort, string>, Unit, string, string, string>("%+0.8A");
+            return ExtraTopLevelOperators.PrintFormatToString(format).Invoke(this);
+        }
+
+        public int CompareTo(compact_sort obj) {
+            if (obj == null) {
+                return 1;
+            }
+            return _tag - obj._tag;
+        }
+
+        public int CompareTo(object obj) {
+            return CompareTo((compact_sort)obj);
+        }
+
+        public int CompareTo(object obj, IComparer comp) {
+            return CompareTo((compact_sort)obj);
+        }
+
+        public int GetHashCode(IEqualityComparer comp) {
+            switch (Tag) {
+            case 1:
+                return 1;
+            case 2:
+                return 2;
+            case 3:
+                return 3;
+            default:
+                return 0;
+            }
+        }
+
+        public sealed override int GetHashCode() {
+            return GetHashCode(LanguagePrimitives.GenericEqualityComparer);
+        }
+
+        public bool Equals(object obj, IEqualityComparer comp) {
+            compact_sort other = obj as compact_sort;
+            if (other != null) {
+                return _tag == other._tag;
+            }
+            return false;
+        }
+
+        public bool Equals(compact_sort obj) {
+            if (obj != null) {
+                return _tag == obj._tag;
+            }
+            return false;
+        }
+
+        public sealed override bool Equals(object obj) {
+            compact_sort other = obj as compact_sort;
+            if (other != null) {
+                return Equals(other);
+            }
+            return false;
+        }
+    }
+
+    [Serializable]
+    [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
+    [DebuggerDisplay("{__DebugDisplay(),nq}")]
+    [CompilationMapping(SourceConstructFlags.SumType)]
+    public abstract partial class CatalogItem : IStructuralEquatable, IComparable, IStructuralComparable {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly CatalogItem _unique_Cn2_items_whose_color_has_no_name = new _Cn2_items_whose_color_has_no_name();
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly CatalogItem _unique_Cn2_items_without_color = new _Cn2_items_without_color();
+
+        [DebuggerNonUserCode]
+        internal CatalogItem() {
+        }
+
+        [DebuggerNonUserCode]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static CatalogItem Cn2_items_without_color {
             [CompilationMapping(SourceConstructFlags.UnionCase, 2)]
             get {
                 return _unique_Cn2_items_without_color;
@@ -348,7 +515,7 @@ public static partial class Tabbles_decl{
 
         [DebuggerNonUserCode]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static cn2 Cn2_items_whose_color_has_no_name {
+        public static CatalogItem Cn2_items_whose_color_has_no_name {
             [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
             get {
                 return _unique_Cn2_items_whose_color_has_no_name;
@@ -365,7 +532,7 @@ public static partial class Tabbles_decl{
         }
 
         [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
-        public static cn2 NewCn2_items_whose_color_has_name_and_id(string item1, int item2) {
+        public static CatalogItem NewCn2_items_whose_color_has_name_and_id(string item1, int item2) {
             return new Cn2_items_whose_color_has_name_and_id(item1, item2);
         }
 
@@ -391,7 +558,7 @@ public static partial class Tabbles_decl{
         /// Anything that is neither data-less case is tag 0, the case with a name and id, matching
         /// the UnionCase numbers.
         /// </summary>
-        private static int TagOf(cn2 value) {
+        private static int TagOf(CatalogItem value) {
             if (value is _Cn2_items_without_color) {
                 return 2;
             }
@@ -402,12 +569,12 @@ public static partial class Tabbles_decl{
         }
 
         internal object __DebugDisplay() {
-            PrintfFormat<FSharpFunc<cn2, string>, Unit, string, string> format =
-                new PrintfFormat<FSharpFunc<cn2, string>, Unit, string, string, string>("%+0.8A");
+            PrintfFormat<FSharpFunc<CatalogItem, string>, Unit, string, string> format =
+                new PrintfFormat<FSharpFunc<CatalogItem, string>, Unit, string, string, string>("%+0.8A");
             return ExtraTopLevelOperators.PrintFormatToString(format).Invoke(this);
         }
 
-        public int CompareTo(cn2 obj) {
+        public int CompareTo(CatalogItem obj) {
             if (obj == null) {
                 return 1;
             }
@@ -438,11 +605,11 @@ public static partial class Tabbles_decl{
         }
 
         public int CompareTo(object obj) {
-            return CompareTo((cn2)obj);
+            return CompareTo((CatalogItem)obj);
         }
 
         public int CompareTo(object obj, IComparer comp) {
-            return CompareTo((cn2)obj);
+            return CompareTo((CatalogItem)obj);
         }
 
         public int GetHashCode(IEqualityComparer comp) {

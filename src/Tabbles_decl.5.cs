@@ -214,6 +214,36 @@ public abstract partial class atom_key : System.Collections.IStructuralEquatable
     }
   }
 	
+  /// <summary>
+  /// The rest of url_data.CompareTo(url_data) once the descriptions are equal, under F# generic
+  /// comparison.
+  /// </summary>
+  internal static int bo(url_data x, url_data y, Unit unitVar)
+    {
+    return Tabbles_decl.bp(global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, x, y, null);
+    }
+
+  /// <summary>
+  /// Compares usage count, last usage time, tag list, last modification date and the date the
+  /// latest tag was added, in that order through comp, and returns the first result that is not 0.
+  /// </summary>
+  internal static int bp(System.Collections.IComparer comp, url_data x, url_data y, Unit unitVar)
+    {
+    int num = x.usageCount < y.usageCount ? -1 : (x.usageCount > y.usageCount ? 1 : 0);
+    if (num != 0)
+      return num;
+    num = global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<DateTime>>(comp, x.lastUsageTime, y.lastUsageTime);
+    if (num != 0)
+      return num;
+    num = global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpList<string>>(comp, x.tabbles, y.tabbles);
+    if (num != 0)
+      return num;
+    num = global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<DateTime>(comp, x.lastModificationDate, y.lastModificationDate);
+    if (num != 0)
+      return num;
+    return global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<DateTime>>(comp, x.dateAddedLatestTabble, y.dateAddedLatestTabble);
+    }
+
 /// <summary>
 /// Record mapping lets F# reflection and structural printing see the six fields in the order of
 /// their Field indices.

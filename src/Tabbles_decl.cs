@@ -280,6 +280,40 @@ public static partial class Tabbles_decl
     }
   }
   /// <summary>
+  /// The rest of rule.CompareTo(rule) once the paths are equal, under F# generic comparison.
+  /// </summary>
+  internal static int CompareRuleRest(Tabbles_decl.rule x, Tabbles_decl.rule y, Unit unitVar)
+  {
+    return Tabbles_decl.CompareRuleRestWithComparer(LanguagePrimitives.GenericComparer, x, y, 0, null);
+  }
+  /// <summary>
+  /// Returns the path result num when it is not 0, else compares labels, patterns, pattern end
+  /// and the popup flag (false before true) in that order through comp.
+  /// </summary>
+  internal static int CompareRuleRestWithComparer(System.Collections.IComparer comp, Tabbles_decl.rule x, Tabbles_decl.rule y, int num, Unit unitVar)
+  {
+    if (num != 0)
+    {
+      return num;
+    }
+    num = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpList<string>>(comp, x.labels, y.labels);
+    if (num != 0)
+    {
+      return num;
+    }
+    num = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpList<string>>(comp, x.patterns, y.patterns);
+    if (num != 0)
+    {
+      return num;
+    }
+    num = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<string>>(comp, x.patternEnd, y.patternEnd);
+    if (num != 0)
+    {
+      return num;
+    }
+    return x.showPopup == y.showPopup ? 0 : (x.showPopup ? 1 : -1);
+  }
+  /// <summary>
   /// Rule records are compared field by field: the optional folder path first, then labels,
   /// patterns, pattern end and the popup flag.
   /// </summary>

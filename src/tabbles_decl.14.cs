@@ -107,6 +107,16 @@ public static partial class Tabbles_decl
       {
         this.item = item;
       }
+      [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      [CompilationMapping(SourceConstructFlags.Field, 2, 0)]
+      public CatalogItem Item
+      {
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        get
+        {
+          return this.item;
+        }
+      }
     }
 
     [Serializable]
@@ -158,6 +168,72 @@ public static partial class Tabbles_decl
         get
         {
           return this.item;
+        }
+      }
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal class ColorGroupView
+    {
+      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      internal group_id.Gi_color _obj;
+      [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public ColorGroupView(group_id.Gi_color obj)
+      {
+        this._obj = obj;
+      }
+      [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      [CompilationMapping(SourceConstructFlags.Field, 0, 0)]
+      public FSharpOption<int> Item
+      {
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        get
+        {
+          return this._obj.item;
+        }
+      }
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal class FirstLetterGroupView
+    {
+      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      internal group_id.Gi_first_letter _obj;
+      [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public FirstLetterGroupView(group_id.Gi_first_letter obj)
+      {
+        this._obj = obj;
+      }
+      [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      [CompilationMapping(SourceConstructFlags.Field, 1, 0)]
+      public first_letter Item
+      {
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        get
+        {
+          return this._obj.item;
+        }
+      }
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal class ColorNameGroupView
+    {
+      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      internal group_id.Gi_color_name _obj;
+      [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public ColorNameGroupView(group_id.Gi_color_name obj)
+      {
+        this._obj = obj;
+      }
+      [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      [CompilationMapping(SourceConstructFlags.Field, 2, 0)]
+      public CatalogItem Item
+      {
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        get
+        {
+          return this._obj.item;
         }
       }
     }

@@ -6,8 +6,176 @@ using System.Runtime.InteropServices;
 using Microsoft.FSharp.Core;
 
 public static partial class Tabbles_decl {
+  [Serializable]
+  [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
+  [DebuggerDisplay("{__DebugDisplay(),nq}")]
+  [CompilationMapping(SourceConstructFlags.SumType)]
   public abstract partial class arrange_mode_quick_dialog : IStructuralEquatable, IComparable, IStructuralComparable {
+    [DebuggerNonUserCode]
+    internal arrange_mode_quick_dialog() {
+    }
+
+    [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
+    public static arrange_mode_quick_dialog NewAmq_grouped(group_by item) {
+      return new Amq_grouped(item);
+    }
+
+    [DebuggerNonUserCode]
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    public bool IsAmq_grouped {
+      [DebuggerNonUserCode]
+      get {
+        return this is Amq_grouped;
+      }
+    }
+
+    [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
+    public static arrange_mode_quick_dialog NewAmq_compact(compact_sort item) {
+      return new Amq_compact(item);
+    }
+
+    [DebuggerNonUserCode]
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    public bool IsAmq_compact {
+      [DebuggerNonUserCode]
+      get {
+        return this is Amq_compact;
+      }
+    }
+
+    [DebuggerNonUserCode]
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    public int Tag {
+      [DebuggerNonUserCode]
+      get {
+        return !(this is Amq_grouped)
+          ? 0
+          : 1;
+      }
+    }
+
+    [SpecialName]
+    internal object __DebugDisplay() {
+      return ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<arrange_mode_quick_dialog, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);
+    }
+
+    /// <summary>
+    /// Compact modes order before grouped ones; within a case the items decide.
+    /// </summary>
+    public int CompareTo(arrange_mode_quick_dialog obj) {
+      if (this == null)
+        return !(obj == null) ? -1 : 0;
+      if (obj == null)
+        return 1;
+      int num1 = this.Tag;
+      int num2 = obj.Tag;
+      if (num1 != num2)
+        return num1 - num2;
+      if (this is Amq_compact)
+        return ((Amq_compact) this).Item.CompareTo(((Amq_compact) obj).Item, LanguagePrimitives.GenericComparer);
+      return ((Amq_grouped) this).Item.CompareTo(((Amq_grouped) obj).Item, LanguagePrimitives.GenericComparer);
+    }
+
+    public int CompareTo(object obj) {
+      return this.CompareTo((arrange_mode_quick_dialog) obj);
+    }
+
+    public int CompareTo(object obj, IComparer comp) {
+      arrange_mode_quick_dialog mode = (arrange_mode_quick_dialog) obj;
+      if (this == null)
+        return !(mode == null) ? -1 : 0;
+      if (mode == null)
+        return 1;
+      int num1 = this.Tag;
+      int num2 = mode.Tag;
+      if (num1 != num2)
+        return num1 - num2;
+      if (this is Amq_compact)
+        return ((Amq_compact) this).Item.CompareTo((object) ((Amq_compact) mode).Item, comp);
+      return ((Amq_grouped) this).Item.CompareTo((object) ((Amq_grouped) mode).Item, comp);
+    }
+
+    public int GetHashCode(IEqualityComparer comp) {
+      if (this == null)
+        return 0;
+      if (this is Amq_compact) {
+        int num1 = 0;
+        return -1640531527 + (((Amq_compact) this).Item.GetHashCode(comp) + ((num1 << 6) + (num1 >> 2)));
+      }
+      int num2 = 1;
+      return -1640531527 + (((Amq_grouped) this).Item.GetHashCode(comp) + ((num2 << 6) + (num2 >> 2)));
+    }
+
+    public sealed override int GetHashCode() {
+      return this.GetHashCode(LanguagePrimitives.GenericEqualityComparer);
+    }
+
+    public bool Equals(object obj, IEqualityComparer comp) {
+      if (this == null)
+        return obj == null;
+      arrange_mode_quick_dialog mode = obj as arrange_mode_quick_dialog;
+      if (mode == null)
+        return false;
+      if (this.Tag != mode.Tag)
+        return false;
+      if (this is Amq_compact)
+        return ((Amq_compact) this).Item.Equals((object) ((Amq_compact) mode).Item, comp);
+      return ((Amq_grouped) this).Item.Equals((object) ((Amq_grouped) mode).Item, comp);
+    }
+
+    public bool Equals(arrange_mode_quick_dialog obj) {
+      if (this == null)
+        return obj == null;
+      if (obj == null)
+        return false;
+      if (this.Tag != obj.Tag)
+        return false;
+      if (this is Amq_compact)
+        return ((Amq_compact) this).Item.Equals(((Amq_compact) obj).Item);
+      return ((Amq_grouped) this).Item.Equals(((Amq_grouped) obj).Item);
+    }
+
+    public sealed override bool Equals(object obj) {
+      arrange_mode_quick_dialog mode = obj as arrange_mode_quick_dialog;
+      return mode != null && this.Equals(mode);
+    }
+
+    [Serializable]
+    [SpecialName]
+    [DebuggerTypeProxy(typeof(CompactView))]
+    [DebuggerDisplay("{__DebugDisplay(),nq}")]
+    public class Amq_compact : arrange_mode_quick_dialog {
+      [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+      internal readonly compact_sort item;
+
+      [DebuggerNonUserCode]
+      internal Amq_compact(compact_sort item) {
+        this.item = item;
+      }
+
+      [CompilationMapping(SourceConstructFlags.Field, 0, 0)]
+      [DebuggerNonUserCode]
+      public compact_sort Item {
+        [DebuggerNonUserCode]
+        get {
+          return this.item;
+        }
+      }
+    }
+
+    [Serializable]
+    [SpecialName]
+    [DebuggerTypeProxy(typeof(GroupedView))]
+    [DebuggerDisplay("{__DebugDisplay(),nq}")]
     public partial class Amq_grouped : arrange_mode_quick_dialog {
+      [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+      internal readonly group_by item;
+
+      [DebuggerNonUserCode]
+      internal Amq_grouped(group_by item) {
+        this.item = item;
+      }
+
       [CompilationMapping(SourceConstructFlags.Field, 1, 0)]
       [DebuggerNonUserCode]
       public group_by Item {
@@ -119,7 +287,7 @@ public static partial class Tabbles_decl {
     internal object __DebugDisplay() {
       // Renders the whole item structurally for the debugger display, including the case and its
       // key.
-      return PrintfModule.PrintFormatToString(new PrintfFormat<FSharpFunc<desktop_item, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);
+      return ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<desktop_item, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);
     }
 
     /// <summary>
