@@ -9,8 +9,8 @@ public static partial class Tabbles_decl {
 public partial class text_special_effect : System.Collections.IStructuralEquatable, System.IComparable, System.Collections.IStructuralComparable {
 
   /// <summary>
-  /// Each effect is identified by Tag: none 0, glow 1, outline 2, black halo 3, white halo 4.
-  /// Ordering, equality and hashing all work on Tag alone.
+  /// Each effect is identified by Tag: none 0, glow 1, outline 2, black halo 3, white halo 4, drop
+  /// shadow 5. Ordering, equality and hashing all work on Tag alone.
   /// </summary>
   public bool IsTse_white_halo  { get { return Tag == 4; } }
   public static Tabbles_decl.text_special_effect Tse_black_halo { [CompilationMapping(SourceConstructFlags.UnionCase, 3)] get { return _unique_Tse_black_halo; } }
@@ -37,8 +37,9 @@ public partial class text_special_effect : System.Collections.IStructuralEquatab
   }
 
   /// <summary>
-  /// Orders by Tag, so none &lt; glow &lt; outline &lt; black halo &lt; white halo. Tags lie in
-  /// 0..4, so c - n cannot overflow. The result is a signed distance, not only -1/0/1.
+  /// Orders by Tag, so none &lt; glow &lt; outline &lt; black halo &lt; white halo &lt; drop
+  /// shadow. Tags lie in 0..5, so c - n cannot overflow. The result is a signed distance, not only
+  /// -1/0/1.
   /// </summary>
   public int CompareTo(text_special_effect obj) {
         if (this != null) {

@@ -572,7 +572,7 @@ public static partial class Tabbles_decl
 				Tabbles_decl.CatalogItem obj_pat_1__ = obj as Tabbles_decl.CatalogItem;
 				if (obj_pat_1__ != null) {
 					Tabbles_decl.CatalogItem y_cn2_impl = obj_pat_1__;
-					// The stamp numbering here is the reverse of group_id's: the named-colour case
+					// The stamps follow the UnionCase indices: the named-colour case
 					// is 0, the unnamed case is 1 and the no-colour case is 2. The stamps are used
 					// only to tell cases apart, never to order them.
 					int diff_stamp1_cn2_impl = this is Tabbles_decl.CatalogItem._Cn2_items_without_color ? 2 : this is Tabbles_decl.CatalogItem._Cn2_items_whose_color_has_no_name ? 1 : 0;
