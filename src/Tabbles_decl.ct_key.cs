@@ -218,16 +218,16 @@ public abstract partial class atom_key : System.Collections.IStructuralEquatable
   /// The rest of url_data.CompareTo(url_data) once the descriptions are equal, under F# generic
   /// comparison.
   /// </summary>
-  internal static int bo(url_data x, url_data y, Unit unitVar)
+  internal static int CompareUrlDataRest(url_data x, url_data y, Unit unitVar)
     {
-    return Tabbles_decl.bp(global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, x, y, null);
+    return Tabbles_decl.CompareUrlDataRestWithComparer(global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, x, y, null);
     }
 
   /// <summary>
   /// Compares usage count, last usage time, tag list, last modification date and the date the
   /// latest tag was added, in that order through comp, and returns the first result that is not 0.
   /// </summary>
-  internal static int bp(System.Collections.IComparer comp, url_data x, url_data y, Unit unitVar)
+  internal static int CompareUrlDataRestWithComparer(System.Collections.IComparer comp, url_data x, url_data y, Unit unitVar)
     {
     int num = x.usageCount < y.usageCount ? -1 : (x.usageCount > y.usageCount ? 1 : 0);
     if (num != 0)
@@ -355,7 +355,7 @@ public abstract partial class atom_key : System.Collections.IStructuralEquatable
             if (num > 0)
               return num;
             else
-              return Tabbles_decl.bo(this, obj, null);
+              return Tabbles_decl.CompareUrlDataRest(this, obj, null);
             }
           }
         else
@@ -397,7 +397,7 @@ public abstract partial class atom_key : System.Collections.IStructuralEquatable
             if (num > 0)
               return num;
             else
-              return Tabbles_decl.bp(comp, this, _obj, null);
+              return Tabbles_decl.CompareUrlDataRestWithComparer(comp, this, _obj, null);
             }
           }
         else
