@@ -264,8 +264,7 @@ public static partial class Tabbles_decl
       // 2. For example, a Gi_first_letter compared with a Gi_color gives 1 - 0 = 1.
       if (num2 == num1)
       {
-    group_id group1_1 = this;
-        if (group1_1 is group_id.Gi_color)
+        if (group1 is group_id.Gi_color)
         {
           group_id.Gi_color gIColor1 = (group_id.Gi_color) this;
           group_id.Gi_color gIColor2 = (group_id.Gi_color) obj;
@@ -273,19 +272,17 @@ public static partial class Tabbles_decl
           // values are then ordered by their int.
           return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<int>>(LanguagePrimitives.GenericComparer, gIColor1.Item, gIColor2.Item);
         }
-        else if (group1_1 is group_id.Gi_first_letter)
+        else if (group1 is group_id.Gi_first_letter)
         {
           group_id.Gi_first_letter gIFirstLetter1 = (group_id.Gi_first_letter) this;
           group_id.Gi_first_letter gIFirstLetter2 = (group_id.Gi_first_letter) obj;
           return gIFirstLetter1.Item.CompareTo(gIFirstLetter2.Item, LanguagePrimitives.GenericComparer);
         }
-        else if (group1_1 is group_id.Gi_color_name)
+        else if (group1 is group_id.Gi_color_name)
         {
           group_id.Gi_color_name gIColorName1 = (group_id.Gi_color_name) this;
           group_id.Gi_color_name gIColorName2 = (group_id.Gi_color_name) obj;
-          IComparer genericComparer = LanguagePrimitives.GenericComparer;
-          int num3 = gIColorName1.Item.CompareTo((object) gIColorName2.Item, genericComparer);
-          return num3;
+          return gIColorName1.Item.CompareTo(gIColorName2.Item, LanguagePrimitives.GenericComparer);
         }
         else
           return 0;
@@ -308,41 +305,37 @@ public static partial class Tabbles_decl
       if (obj == null)
         return 1;
       group_id group1 = this;
-      object obj1 = obj;
       // Because of the "as", an object that is not a group_id is treated like null, and this
       // returns 1 for it. The one-argument CompareTo throws instead.
-      group_id group2 = obj1 as group_id;
+      group_id group2 = obj as group_id;
       if (group1 != null)
       {
-        group_id group3 = group2;
-        if (group3 != null)
+        if (group2 != null)
         {
-        group_id group1_1 = group1;
-          int num1 = group1_1 is group_id.Gi_color_name ? 2 : group1_1 is group_id.Gi_first_letter ? 1 : 0;
-        int num2 = group3 is group_id.Gi_color_name ? 2 : group3 is group_id.Gi_first_letter ? 1 : 0;
+          int num1 = group1 is group_id.Gi_color_name ? 2 : group1 is group_id.Gi_first_letter ? 1 : 0;
+        int num2 = group2 is group_id.Gi_color_name ? 2 : group2 is group_id.Gi_first_letter ? 1 : 0;
           if (num1 == num2)
           {
-            group_id group1_2 = group1;
-            if (group1_2 is group_id.Gi_color)
+            if (group1 is group_id.Gi_color)
             {
               group_id.Gi_color gIColor1 = (group_id.Gi_color) group1;
-              group_id.Gi_color gIColor2 = (group_id.Gi_color) group3;
+              group_id.Gi_color gIColor2 = (group_id.Gi_color) group2;
               // The caller's comparer is passed into the payload comparison, so a structural
               // comparer reaches the nested values. The one-argument CompareTo always uses
               // GenericComparer.
               return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<int>>(comp, gIColor1.Item, gIColor2.Item);
             }
-            else if (group1_2 is group_id.Gi_first_letter)
+            else if (group1 is group_id.Gi_first_letter)
             {
               group_id.Gi_first_letter gIFirstLetter1 = (group_id.Gi_first_letter) group1;
-              group_id.Gi_first_letter gIFirstLetter2 = (group_id.Gi_first_letter) group3;
+              group_id.Gi_first_letter gIFirstLetter2 = (group_id.Gi_first_letter) group2;
               return gIFirstLetter1.Item.CompareTo(gIFirstLetter2.Item, comp);
             }
-            else if (group1_2 is group_id.Gi_color_name)
+            else if (group1 is group_id.Gi_color_name)
             {
               group_id.Gi_color_name gIColorName1 = (group_id.Gi_color_name) group1;
-              group_id.Gi_color_name gIColorName2 = (group_id.Gi_color_name) group3;
-              return gIColorName1.Item.CompareTo((object) gIColorName2.Item, comp);
+              group_id.Gi_color_name gIColorName2 = (group_id.Gi_color_name) group2;
+              return gIColorName1.Item.CompareTo(gIColorName2.Item, comp);
             }
             else
               return 0;
@@ -365,30 +358,26 @@ public static partial class Tabbles_decl
       if (group1 == null)
         return 0;
       int num1 = 0;
-    group_id group1_1 = group1;
-      if (group1_1 is group_id.Gi_color)
+      if (group1 is group_id.Gi_color)
       {
         group_id.Gi_color gIColor = (group_id.Gi_color) group1;
         num1 = 0;
         // The tag is mixed in as (tag << 6) + (tag >> 2), which adds 0, 64 or 128 for tags 0, 1
         // and 2. Equal payloads in different cases therefore hash differently. The sum can go past
         // the int range. It wraps only because C# arithmetic is unchecked by default.
-        int num2 = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<int>>(comp, gIColor.Item) + ((num1 << 6) + (num1 >> 2)));
-        return num2;
+        return -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<int>>(comp, gIColor.Item) + ((num1 << 6) + (num1 >> 2)));
       }
-      else if (group1_1 is group_id.Gi_first_letter)
+      else if (group1 is group_id.Gi_first_letter)
       {
         group_id.Gi_first_letter gIFirstLetter = (group_id.Gi_first_letter) group1;
         num1 = 1;
-        int num2 = -1640531527 + (gIFirstLetter.Item.GetHashCode(comp) + ((num1 << 6) + (num1 >> 2)));
-        return num2;
+        return -1640531527 + (gIFirstLetter.Item.GetHashCode(comp) + ((num1 << 6) + (num1 >> 2)));
       }
-      else if (group1_1 is group_id.Gi_color_name)
+      else if (group1 is group_id.Gi_color_name)
       {
         group_id.Gi_color_name gIColorName = (group_id.Gi_color_name) group1;
         num1 = 2;
-        int num2 = -1640531527 + (gIColorName.Item.GetHashCode(comp) + ((num1 << 6) + (num1 >> 2)));
-        return num2;
+        return -1640531527 + (gIColorName.Item.GetHashCode(comp) + ((num1 << 6) + (num1 >> 2)));
       }
       else
         return 0;
@@ -420,30 +409,28 @@ public static partial class Tabbles_decl
           return true;
         else
         {
-          group_id group1_1 = group1;
-          int num1 = group1_1 is group_id.Gi_color_name ? 2 : group1_1 is group_id.Gi_first_letter ? 1 : 0;
+          int num1 = group1 is group_id.Gi_color_name ? 2 : group1 is group_id.Gi_first_letter ? 1 : 0;
           int num2 = group2 is group_id.Gi_color_name ? 2 : group2 is group_id.Gi_first_letter ? 1 : 0;
           // Values of different cases are never equal, even when their payloads would match.
           if (num1 == num2)
           {
-            group_id group1_2 = group1;
-            if (group1_2 is group_id.Gi_color)
+            if (group1 is group_id.Gi_color)
             {
               group_id.Gi_color gIColor1 = (group_id.Gi_color) group1;
               group_id.Gi_color gIColor2 = (group_id.Gi_color) group2;
               return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<int>>(comp, gIColor1.Item, gIColor2.Item);
             }
-            else if (group1_2 is group_id.Gi_first_letter)
+            else if (group1 is group_id.Gi_first_letter)
             {
               group_id.Gi_first_letter gIFirstLetter1 = (group_id.Gi_first_letter) group1;
               group_id.Gi_first_letter gIFirstLetter2 = (group_id.Gi_first_letter) group2;
               return gIFirstLetter1.Item.Equals(gIFirstLetter2.Item, comp);
             }
-            else if (group1_2 is group_id.Gi_color_name)
+            else if (group1 is group_id.Gi_color_name)
             {
               group_id.Gi_color_name gIColorName1 = (group_id.Gi_color_name) group1;
               group_id.Gi_color_name gIColorName2 = (group_id.Gi_color_name) group2;
-              return gIColorName1.Item.Equals((object) gIColorName2.Item, comp);
+              return gIColorName1.Item.Equals(gIColorName2.Item, comp);
             }
             else
               return false;
@@ -469,14 +456,12 @@ public static partial class Tabbles_decl
           return true;
         else
         {
-        group_id group1_1 = group1;
-          int num1 = group1_1 is group_id.Gi_color_name ? 2 : group1_1 is group_id.Gi_first_letter ? 1 : 0;
+          int num1 = group1 is group_id.Gi_color_name ? 2 : group1 is group_id.Gi_first_letter ? 1 : 0;
           group_id group2 = obj;
         int num2 = group2 is group_id.Gi_color_name ? 2 : group2 is group_id.Gi_first_letter ? 1 : 0;
           if (num1 == num2)
           {
-            group_id group1_2 = group1;
-            if (group1_2 is group_id.Gi_color)
+            if (group1 is group_id.Gi_color)
             {
               group_id.Gi_color gIColor1 = (group_id.Gi_color) group1;
               group_id.Gi_color gIColor2 = (group_id.Gi_color) obj;
@@ -484,13 +469,13 @@ public static partial class Tabbles_decl
               // above.
               return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpOption<int>>(gIColor1.Item, gIColor2.Item);
             }
-            else if (group1_2 is group_id.Gi_first_letter)
+            else if (group1 is group_id.Gi_first_letter)
             {
               group_id.Gi_first_letter gIFirstLetter1 = (group_id.Gi_first_letter) group1;
               group_id.Gi_first_letter gIFirstLetter2 = (group_id.Gi_first_letter) obj;
               return gIFirstLetter1.Item.Equals(gIFirstLetter2.Item);
             }
-            else if (group1_2 is group_id.Gi_color_name)
+            else if (group1 is group_id.Gi_color_name)
             {
               group_id.Gi_color_name gIColorName1 = (group_id.Gi_color_name) group1;
               group_id.Gi_color_name gIColorName2 = (group_id.Gi_color_name) obj;
@@ -569,24 +554,23 @@ public static partial class Tabbles_decl
 		/// </summary>
 		public bool Equals(object obj, System.Collections.IEqualityComparer comp) {
 			if (this != null) {
-				Tabbles_decl.CatalogItem obj_pat_1__ = obj as Tabbles_decl.CatalogItem;
-				if (obj_pat_1__ != null) {
-					Tabbles_decl.CatalogItem y_cn2_impl = obj_pat_1__;
+				Tabbles_decl.CatalogItem other = obj as Tabbles_decl.CatalogItem;
+				if (other != null) {
 					// The stamps follow the UnionCase indices: the named-colour case
 					// is 0, the unnamed case is 1 and the no-colour case is 2. The stamps are used
 					// only to tell cases apart, never to order them.
-					int diff_stamp1_cn2_impl = this is Tabbles_decl.CatalogItem._Cn2_items_without_color ? 2 : this is Tabbles_decl.CatalogItem._Cn2_items_whose_color_has_no_name ? 1 : 0;
-					int diff_stamp2_cn2_impl = y_cn2_impl is Tabbles_decl.CatalogItem._Cn2_items_without_color ? 2 : y_cn2_impl is Tabbles_decl.CatalogItem._Cn2_items_whose_color_has_no_name ? 1 : 0;
-					if (diff_stamp1_cn2_impl == diff_stamp2_cn2_impl) {
+					int thisStamp = this is Tabbles_decl.CatalogItem._Cn2_items_without_color ? 2 : this is Tabbles_decl.CatalogItem._Cn2_items_whose_color_has_no_name ? 1 : 0;
+					int otherStamp = other is Tabbles_decl.CatalogItem._Cn2_items_without_color ? 2 : other is Tabbles_decl.CatalogItem._Cn2_items_whose_color_has_no_name ? 1 : 0;
+					if (thisStamp == otherStamp) {
 						// The unnamed-colour case and the no-colour case carry no fields. Two
 						// instances of the same one of these cases are always equal, whichever
 						// objects they are.
 						if (this is Tabbles_decl.CatalogItem.Cn2_items_whose_color_has_name_and_id) {
-							Tabbles_decl.CatalogItem.Cn2_items_whose_color_has_name_and_id x_Cn2_items_whose_color_has_name_and_id_1_cn2_impl = (Tabbles_decl.CatalogItem.Cn2_items_whose_color_has_name_and_id) this;
-							Tabbles_decl.CatalogItem.Cn2_items_whose_color_has_name_and_id y_Cn2_items_whose_color_has_name_and_id_1_cn2_impl = (Tabbles_decl.CatalogItem.Cn2_items_whose_color_has_name_and_id) y_cn2_impl;
+							Tabbles_decl.CatalogItem.Cn2_items_whose_color_has_name_and_id named1 = (Tabbles_decl.CatalogItem.Cn2_items_whose_color_has_name_and_id) this;
+							Tabbles_decl.CatalogItem.Cn2_items_whose_color_has_name_and_id named2 = (Tabbles_decl.CatalogItem.Cn2_items_whose_color_has_name_and_id) other;
 							// Static string.Equals is ordinal and case-sensitive. Two null names
 							// are equal. Both the name and the int must match.
-							return string.Equals(x_Cn2_items_whose_color_has_name_and_id_1_cn2_impl.Item1, y_Cn2_items_whose_color_has_name_and_id_1_cn2_impl.Item1) && x_Cn2_items_whose_color_has_name_and_id_1_cn2_impl.Item2 == y_Cn2_items_whose_color_has_name_and_id_1_cn2_impl.Item2;
+							return string.Equals(named1.Item1, named2.Item1) && named1.Item2 == named2.Item2;
 						}
 						else
 							return true;
@@ -601,17 +585,15 @@ public static partial class Tabbles_decl
 				return !(obj != null);
 		}
 		public bool Equals(Tabbles_decl.CatalogItem obj) {
-			Tabbles_decl.CatalogItem _this = this;
 			if (this != null) {
-				Tabbles_decl.CatalogItem _that = obj;
 				if (obj != null) {
-					int diff_stamp1_impl = _this is Tabbles_decl.CatalogItem._Cn2_items_without_color ? 2 : _this is Tabbles_decl.CatalogItem._Cn2_items_whose_color_has_no_name ? 1 : 0;
-					int diff_stamp2_impl = _that is Tabbles_decl.CatalogItem._Cn2_items_without_color ? 2 : _that is Tabbles_decl.CatalogItem._Cn2_items_whose_color_has_no_name ? 1 : 0;
-					if (diff_stamp1_impl == diff_stamp2_impl) {
+					int thisStamp = this is Tabbles_decl.CatalogItem._Cn2_items_without_color ? 2 : this is Tabbles_decl.CatalogItem._Cn2_items_whose_color_has_no_name ? 1 : 0;
+					int otherStamp = obj is Tabbles_decl.CatalogItem._Cn2_items_without_color ? 2 : obj is Tabbles_decl.CatalogItem._Cn2_items_whose_color_has_no_name ? 1 : 0;
+					if (thisStamp == otherStamp) {
 						if (this is Tabbles_decl.CatalogItem.Cn2_items_whose_color_has_name_and_id) {
-							Tabbles_decl.CatalogItem.Cn2_items_whose_color_has_name_and_id x_Cn2_items_whose_color_has_name_and_id_1_impl = (Tabbles_decl.CatalogItem.Cn2_items_whose_color_has_name_and_id) this;
-							Tabbles_decl.CatalogItem.Cn2_items_whose_color_has_name_and_id y_Cn2_items_whose_color_has_name_and_id_1_impl = (Tabbles_decl.CatalogItem.Cn2_items_whose_color_has_name_and_id) obj;
-							return string.Equals(x_Cn2_items_whose_color_has_name_and_id_1_impl.Item1, y_Cn2_items_whose_color_has_name_and_id_1_impl.Item1) && x_Cn2_items_whose_color_has_name_and_id_1_impl.Item2 == y_Cn2_items_whose_color_has_name_and_id_1_impl.Item2;
+							Tabbles_decl.CatalogItem.Cn2_items_whose_color_has_name_and_id named1 = (Tabbles_decl.CatalogItem.Cn2_items_whose_color_has_name_and_id) this;
+							Tabbles_decl.CatalogItem.Cn2_items_whose_color_has_name_and_id named2 = (Tabbles_decl.CatalogItem.Cn2_items_whose_color_has_name_and_id) obj;
+							return string.Equals(named1.Item1, named2.Item1) && named1.Item2 == named2.Item2;
 						}
 						else
 							return true;
