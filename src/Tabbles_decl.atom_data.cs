@@ -395,7 +395,7 @@ public static partial class Tabbles_decl
     [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
     public static Tabbles_decl.formula_key NewFk_and(FSharpList<Tabbles_decl.atom_key> item)
     {
-      return (Tabbles_decl.formula_key) new Tabbles_decl.formula_key.Fk_and(item);
+      return new Tabbles_decl.formula_key.Fk_and(item);
     }
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never), DebuggerNonUserCode]
@@ -404,7 +404,7 @@ public static partial class Tabbles_decl
       [DebuggerNonUserCode]
       get
       {
-        return ((Tabbles_decl.formula_key) this) is Tabbles_decl.formula_key.Fk_and;
+        return this is Tabbles_decl.formula_key.Fk_and;
       }
     }
 
@@ -414,7 +414,7 @@ public static partial class Tabbles_decl
     [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
     public static Tabbles_decl.formula_key NewFk_atomic(Tabbles_decl.atom_key item)
     {
-      return (Tabbles_decl.formula_key) new Tabbles_decl.formula_key.Fk_atomic(item);
+      return new Tabbles_decl.formula_key.Fk_atomic(item);
     }
 
     [DebuggerNonUserCode, DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -423,7 +423,7 @@ public static partial class Tabbles_decl
       [DebuggerNonUserCode]
       get
       {
-        return ((Tabbles_decl.formula_key) this) is Tabbles_decl.formula_key.Fk_atomic;
+        return this is Tabbles_decl.formula_key.Fk_atomic;
       }
     }
 
@@ -433,11 +433,10 @@ public static partial class Tabbles_decl
       [DebuggerNonUserCode]
       get
       {
-        Tabbles_decl.formula_key formulaKey = (Tabbles_decl.formula_key) this;
         int num;
         // Only two tag values exist. The comparison, equality and hashing code casts every
         // non-Fk_and key to Fk_atomic on that basis.
-        if (formulaKey is Tabbles_decl.formula_key.Fk_and)
+        if (this is Tabbles_decl.formula_key.Fk_and)
           num = 1;
         else
           num = 0;
@@ -476,7 +475,7 @@ public static partial class Tabbles_decl
           {
             Tabbles_decl.atom_key thisAtom = ((Tabbles_decl.formula_key.Fk_atomic) this).Item;
             Tabbles_decl.atom_key objAtom = ((Tabbles_decl.formula_key.Fk_atomic) obj).Item;
-            return thisAtom.CompareTo((object) objAtom, genericComparer);
+            return thisAtom.CompareTo(objAtom, genericComparer);
           }
           else
           {
@@ -484,7 +483,7 @@ public static partial class Tabbles_decl
             FSharpList<Tabbles_decl.atom_key> objList = ((Tabbles_decl.formula_key.Fk_and) obj).Item;
             // F# lists compare element by element. When one list is a prefix of the other, the
             // shorter list sorts first, and two empty lists compare as 0.
-            return ((IStructuralComparable) thisList).CompareTo((object) objList, genericComparer);
+            return thisList.CompareTo(objList, genericComparer);
           }
         }
         else
@@ -507,43 +506,34 @@ public static partial class Tabbles_decl
     {
       // A non-formula_key argument makes this cast throw. Null passes through and is handled by
       // the checks below.
-      Tabbles_decl.formula_key other2 = (Tabbles_decl.formula_key) obj;
+      Tabbles_decl.formula_key other = (Tabbles_decl.formula_key) obj;
       if (this != null)
       {
-        if ((Tabbles_decl.formula_key) obj != null)
+        if (other != null)
         {
-          Tabbles_decl.formula_key formulaKey1 = (Tabbles_decl.formula_key) this;
-          Tabbles_decl.formula_key formulaKey2 = other2;
-          int num1;
-          if (formulaKey1 is Tabbles_decl.formula_key.Fk_and)
-            num1 = 1;
+          int c1;
+          if (this is Tabbles_decl.formula_key.Fk_and)
+            c1 = 1;
           else
-            num1 = 0;
-          int c1 = num1;
-          Tabbles_decl.formula_key formulaKey3 = formulaKey2;
-          int num2;
-          if (formulaKey3 is Tabbles_decl.formula_key.Fk_and)
-            num2 = 1;
+            c1 = 0;
+          int c2;
+          if (other is Tabbles_decl.formula_key.Fk_and)
+            c2 = 1;
           else
-            num2 = 0;
-          int c2 = num2;
+            c2 = 0;
           if (c1 == c2)
           {
-            if ((Tabbles_decl.formula_key) this is Tabbles_decl.formula_key.Fk_atomic)
+            if (this is Tabbles_decl.formula_key.Fk_atomic)
             {
-              Tabbles_decl.formula_key.Fk_atomic other1 = (Tabbles_decl.formula_key.Fk_atomic) this;
-              Tabbles_decl.formula_key.Fk_atomic other22 = (Tabbles_decl.formula_key.Fk_atomic) other2;
-              Tabbles_decl.atom_key fkAtomic = other1.Item;
-              Tabbles_decl.atom_key val_from3 = other22.Item;
-              return fkAtomic.CompareTo((object) val_from3, comp);
+              Tabbles_decl.formula_key.Fk_atomic thisCase = (Tabbles_decl.formula_key.Fk_atomic) this;
+              Tabbles_decl.formula_key.Fk_atomic otherCase = (Tabbles_decl.formula_key.Fk_atomic) other;
+              return thisCase.Item.CompareTo(otherCase.Item, comp);
             }
             else
             {
-              Tabbles_decl.formula_key.Fk_and other1 = (Tabbles_decl.formula_key.Fk_and) this;
-              Tabbles_decl.formula_key.Fk_and other22 = (Tabbles_decl.formula_key.Fk_and) other2;
-              FSharpList<Tabbles_decl.atom_key> fkAnd = other1.Item;
-              FSharpList<Tabbles_decl.atom_key> val_from3 = other22.Item;
-              return ((IStructuralComparable) fkAnd).CompareTo((object) val_from3, comp);
+              Tabbles_decl.formula_key.Fk_and thisCase = (Tabbles_decl.formula_key.Fk_and) this;
+              Tabbles_decl.formula_key.Fk_and otherCase = (Tabbles_decl.formula_key.Fk_and) other;
+              return thisCase.Item.CompareTo(otherCase.Item, comp);
             }
           }
           else
@@ -552,7 +542,7 @@ public static partial class Tabbles_decl
         else
           return 1;
       }
-      else if ((Tabbles_decl.formula_key) obj != null)
+      else if (other != null)
         return -1;
       else
         return 0;
@@ -566,26 +556,26 @@ public static partial class Tabbles_decl
     {
       if (this != null)
       {
-        if ((Tabbles_decl.formula_key) this is Tabbles_decl.formula_key.Fk_atomic)
+        if (this is Tabbles_decl.formula_key.Fk_atomic)
         {
           Tabbles_decl.formula_key.Fk_atomic formulaKeyAtomic = (Tabbles_decl.formula_key.Fk_atomic) this;
-          int val_1_2 = 0;
-          int objB = (val_1_2 << 6) + (val_1_2 >> 2);
+          int tag = 0;
+          int tagMix = (tag << 6) + (tag >> 2);
           Tabbles_decl.atom_key item = formulaKeyAtomic.Item;
           // An Fk_atomic hashes as the fixed constant plus the atom's hash plus 0, because its
           // case number 0 gives (0 << 6) + (0 >> 2) = 0. In C#'s default unchecked context the sum
           // wraps instead of throwing.
-          return -1640531527 + (item.GetHashCode(comp) + objB);
+          return -1640531527 + (item.GetHashCode(comp) + tagMix);
         }
         else
         {
           Tabbles_decl.formula_key.Fk_and formulaKeyAnd = (Tabbles_decl.formula_key.Fk_and) this;
-          int val_1_2 = 1;
-          int objB = (val_1_2 << 6) + (val_1_2 >> 2);
+          int tag = 1;
+          int tagMix = (tag << 6) + (tag >> 2);
           FSharpList<Tabbles_decl.atom_key> fkAnd = formulaKeyAnd.Item;
           // Fk_and mixes in case number 1, which gives (1 << 6) + (1 >> 2) = 64 + 0 = 64. So an
           // Fk_and and an Fk_atomic whose inner hashes are equal still hash 64 apart.
-          return -1640531527 + (((IStructuralEquatable) fkAnd).GetHashCode(comp) + objB);
+          return -1640531527 + (fkAnd.GetHashCode(comp) + tagMix);
         }
       }
       else
@@ -605,44 +595,35 @@ public static partial class Tabbles_decl
     {
       if (this != null)
       {
-        Tabbles_decl.formula_key formulaKey1 = obj as Tabbles_decl.formula_key;
-        if (formulaKey1 != null)
+        Tabbles_decl.formula_key other = obj as Tabbles_decl.formula_key;
+        if (other != null)
         {
-          Tabbles_decl.formula_key formulaKey2 = (Tabbles_decl.formula_key) this;
-          Tabbles_decl.formula_key formulaKey3 = formulaKey1;
           int num1;
-          if (formulaKey2 is Tabbles_decl.formula_key.Fk_and)
+          if (this is Tabbles_decl.formula_key.Fk_and)
             num1 = 1;
           else
             num1 = 0;
-          int num2 = num1;
-          Tabbles_decl.formula_key formulaKey4 = formulaKey3;
-          int num3;
-          if (formulaKey4 is Tabbles_decl.formula_key.Fk_and)
-            num3 = 1;
+          int num2;
+          if (other is Tabbles_decl.formula_key.Fk_and)
+            num2 = 1;
           else
-            num3 = 0;
-          int num4 = num3;
+            num2 = 0;
           // Keys of different cases are never equal, whatever their payloads.
-          if (num2 == num4)
+          if (num1 == num2)
           {
-            if ((Tabbles_decl.formula_key) this is Tabbles_decl.formula_key.Fk_atomic)
+            if (this is Tabbles_decl.formula_key.Fk_atomic)
             {
               Tabbles_decl.formula_key.Fk_atomic formulaKeyAtomic1 = (Tabbles_decl.formula_key.Fk_atomic) this;
-              Tabbles_decl.formula_key.Fk_atomic formulaKeyAtomic2 = (Tabbles_decl.formula_key.Fk_atomic) formulaKey1;
-              Tabbles_decl.atom_key fkAtomic = formulaKeyAtomic1.Item;
-              Tabbles_decl.atom_key objB = formulaKeyAtomic2.Item;
-              return fkAtomic.Equals((object) objB, comp);
+              Tabbles_decl.formula_key.Fk_atomic formulaKeyAtomic2 = (Tabbles_decl.formula_key.Fk_atomic) other;
+              return formulaKeyAtomic1.Item.Equals(formulaKeyAtomic2.Item, comp);
             }
             else
             {
               Tabbles_decl.formula_key.Fk_and formulaKeyAnd1 = (Tabbles_decl.formula_key.Fk_and) this;
-              Tabbles_decl.formula_key.Fk_and formulaKeyAnd2 = (Tabbles_decl.formula_key.Fk_and) formulaKey1;
-              FSharpList<Tabbles_decl.atom_key> fkAnd = formulaKeyAnd1.Item;
-              FSharpList<Tabbles_decl.atom_key> objB = formulaKeyAnd2.Item;
+              Tabbles_decl.formula_key.Fk_and formulaKeyAnd2 = (Tabbles_decl.formula_key.Fk_and) other;
               // The caller's comparer is passed into the list comparison, so custom equality
               // reaches each atom_key.
-              return ((IStructuralEquatable) fkAnd).Equals((object) objB, comp);
+              return formulaKeyAnd1.Item.Equals(formulaKeyAnd2.Item, comp);
             }
           }
           else
@@ -661,24 +642,19 @@ public static partial class Tabbles_decl
       {
         if (obj != null)
         {
-          Tabbles_decl.formula_key formulaKey1 = (Tabbles_decl.formula_key) this;
-          Tabbles_decl.formula_key formulaKey2 = obj;
           int num1;
-          if (formulaKey1 is Tabbles_decl.formula_key.Fk_and)
+          if (this is Tabbles_decl.formula_key.Fk_and)
             num1 = 1;
           else
             num1 = 0;
-          int num2 = num1;
-          Tabbles_decl.formula_key formulaKey3 = formulaKey2;
-          int num3;
-          if (formulaKey3 is Tabbles_decl.formula_key.Fk_and)
-            num3 = 1;
+          int num2;
+          if (obj is Tabbles_decl.formula_key.Fk_and)
+            num2 = 1;
           else
-            num3 = 0;
-          int num4 = num3;
-          if (num2 == num4)
+            num2 = 0;
+          if (num1 == num2)
           {
-            if ((Tabbles_decl.formula_key) this is Tabbles_decl.formula_key.Fk_atomic)
+            if (this is Tabbles_decl.formula_key.Fk_atomic)
             {
               Tabbles_decl.formula_key.Fk_atomic formulaKeyAtomic1 = (Tabbles_decl.formula_key.Fk_atomic) this;
               Tabbles_decl.formula_key.Fk_atomic formulaKeyAtomic2 = (Tabbles_decl.formula_key.Fk_atomic) obj;
