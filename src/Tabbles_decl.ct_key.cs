@@ -6,12 +6,7 @@ using Microsoft.FSharp.Collections;
 
 public static partial class Tabbles_decl
   {
-  
 
-//-------------------------------------------------------------------------------
-// Generated F# types cloned in C#.
-//-------------------------------------------------------------------------------
-  
 public abstract partial class atom_key : System.Collections.IStructuralEquatable, IComparable, System.Collections.IStructuralComparable
   {
   /// <summary>
@@ -25,35 +20,29 @@ public abstract partial class atom_key : System.Collections.IStructuralEquatable
       if (obj is atom_key _obj)
         {
         int tag1, tag2;
-        atom_key obj1 = this;
-        atom_key obj2 = _obj;
         // The tag is 1 for AtomWhereCase and 0 for every other case. Equal tags make the casts
         // below safe.
-        if (obj1 is atom_key.AtomWhereCase)
+        if (this is atom_key.AtomWhereCase)
           tag1 = 1;
         else
           tag1 = 0;
-        if (obj2 is atom_key.AtomWhereCase)
+        if (_obj is atom_key.AtomWhereCase)
           tag2 = 1;
         else
           tag2 = 0;
         if (tag1 == tag2)
           {
           // With tags equal, a non-AtomSetCase receiver means both sides are AtomWhereCase.
-          if (this is atom_key.AtomSetCase _item1)
+          if (this is atom_key.AtomSetCase thisSet)
             {
-            atom_key.AtomSetCase _item2 = (atom_key.AtomSetCase)_obj;
-            atom_set_key item = _item1.Item;
-            atom_set_key item2 = _item2.Item;
-            return item.Equals((object)item2, comp);
+            atom_key.AtomSetCase otherSet = (atom_key.AtomSetCase)_obj;
+            return thisSet.Item.Equals(otherSet.Item, comp);
             }
           else
             {
-            atom_key.AtomWhereCase _item12 = (atom_key.AtomWhereCase)this;
-            atom_key.AtomWhereCase _item22 = (atom_key.AtomWhereCase)_obj;
-            atom_where_key item3 = _item12.Item;
-            atom_where_key item4 = _item22.Item;
-            return item3.Equals((object)item4, comp);
+            atom_key.AtomWhereCase thisWhere = (atom_key.AtomWhereCase)this;
+            atom_key.AtomWhereCase otherWhere = (atom_key.AtomWhereCase)_obj;
+            return thisWhere.Item.Equals(otherWhere.Item, comp);
             }
           }
         // Different cases are never equal, even if their payloads would be.
@@ -75,28 +64,26 @@ public abstract partial class atom_key : System.Collections.IStructuralEquatable
       if (obj != null)
         {
         int tag1, tag2;
-        atom_key obj1 = this;
-        atom_key obj2 = obj;
-        if (obj1 is atom_key.AtomWhereCase)
+        if (this is atom_key.AtomWhereCase)
           tag1 = 1;
         else
           tag1 = 0;
-        if (obj2 is atom_key.AtomWhereCase)
+        if (obj is atom_key.AtomWhereCase)
           tag2 = 1;
         else
           tag2 = 0;
         if (tag1 == tag2)
           {
-          if (this is atom_key.AtomSetCase _item1)
+          if (this is atom_key.AtomSetCase thisSet)
             {
-            atom_key.AtomSetCase _item2 = (atom_key.AtomSetCase)obj;
-            return _item1.Item.Equals(_item2.Item);
+            atom_key.AtomSetCase otherSet = (atom_key.AtomSetCase)obj;
+            return thisSet.Item.Equals(otherSet.Item);
             }
           else
             {
-            atom_key.AtomWhereCase _item12 = (atom_key.AtomWhereCase)this;
-            atom_key.AtomWhereCase _item22 = (atom_key.AtomWhereCase)obj;
-            return _item12.Item.Equals(_item22.Item);
+            atom_key.AtomWhereCase thisWhere = (atom_key.AtomWhereCase)this;
+            atom_key.AtomWhereCase otherWhere = (atom_key.AtomWhereCase)obj;
+            return thisWhere.Item.Equals(otherWhere.Item);
             }
           }
         return false;
@@ -112,7 +99,6 @@ public abstract partial class atom_key : System.Collections.IStructuralEquatable
     return obj is atom_key && Equals((atom_key)obj);
     }
 
-  //DU-Members------------------------------------------------------------------
   [Serializable]
   [global::System.Runtime.CompilerServices.SpecialName]
   [global::System.Diagnostics.DebuggerTypeProxy(typeof(AtomSetCaseView))]
@@ -579,30 +565,26 @@ public abstract partial class atom_key : System.Collections.IStructuralEquatable
         if (obj != null)
           {
           int tag1, tag2;
-          ct_key obj1 = this;
-          ct_key obj2 = obj;
-          if (obj1 is CtFile)
+          if (this is CtFile)
             tag1 = 1;
           else
             tag1 = 0;
-          if (obj2 is CtFile)
+          if (obj is CtFile)
             tag2 = 1;
           else
             tag2 = 0;
           if (tag1 == tag2)
             {
-            if (this is CtUrl _item1)
+            if (this is CtUrl thisUrl)
               {
-              CtUrl _item2 = (CtUrl)obj;
-              System.Collections.IComparer comp = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-              return string.CompareOrdinal(_item1.Item, _item2.Item);
+              CtUrl otherUrl = (CtUrl)obj;
+              return string.CompareOrdinal(thisUrl.Item, otherUrl.Item);
               }
             else
               {
-              CtFile _item12 = (CtFile)this;
-              CtFile _item22 = (CtFile)obj;
-              System.Collections.IComparer comp = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-              return _item12.Item.CompareTo((object)_item22.Item, comp);
+              CtFile thisFile = (CtFile)this;
+              CtFile otherFile = (CtFile)obj;
+              return thisFile.Item.CompareTo(otherFile.Item, global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer);
               }
             }
             else
@@ -641,28 +623,26 @@ public abstract partial class atom_key : System.Collections.IStructuralEquatable
         if (obj is ct_key _)
           {
           int tag1, tag2;
-          ct_key obj1 = this;
-          ct_key obj2 = _obj;
-          if (obj1 is CtFile)
+          if (this is CtFile)
             tag1 = 1;
           else
             tag1 = 0;
-          if (obj2 is CtFile)
+          if (_obj is CtFile)
             tag2 = 1;
           else
             tag2 = 0;
           if (tag1 == tag2)
             {
-            if (this is CtUrl _item1)
+            if (this is CtUrl thisUrl)
               {
-              CtUrl _item2 = (CtUrl)_obj;
-              return string.CompareOrdinal(_item1.Item, _item2.Item);
+              CtUrl otherUrl = (CtUrl)_obj;
+              return string.CompareOrdinal(thisUrl.Item, otherUrl.Item);
               }
             else
               {
-              CtFile _item12 = (CtFile)this;
-              CtFile _item22 = (CtFile)_obj;
-              return _item12.Item.CompareTo((object)_item22.Item, comp);
+              CtFile thisFile = (CtFile)this;
+              CtFile otherFile = (CtFile)_obj;
+              return thisFile.Item.CompareTo(otherFile.Item, comp);
               }
             }
           else
@@ -725,28 +705,26 @@ public abstract partial class atom_key : System.Collections.IStructuralEquatable
         if (obj is ct_key _obj)
           {
           int tag1, tag2;
-          ct_key obj1 = this;
-          ct_key obj2 = _obj;
-          if (obj1 is CtFile)
+          if (this is CtFile)
             tag1 = 1;
           else
             tag1 = 0;
-          if (obj2 is CtFile)
+          if (_obj is CtFile)
             tag2 = 1;
           else
             tag2 = 0;
           if (tag1 == tag2)
             {
-            if (this is CtUrl _item1)
+            if (this is CtUrl thisUrl)
               {
-              CtUrl _item2 = (CtUrl)_obj;
-              return string.Equals(_item1.Item, _item2.Item);
+              CtUrl otherUrl = (CtUrl)_obj;
+              return string.Equals(thisUrl.Item, otherUrl.Item);
               }
             else
               {
-              CtFile _item12 = (CtFile)this;
-              CtFile _item22 = (CtFile)_obj;
-              return _item12.Item.Equals((object)_item22.Item, comp);
+              CtFile thisFile = (CtFile)this;
+              CtFile otherFile = (CtFile)_obj;
+              return thisFile.Item.Equals(otherFile.Item, comp);
               }
             }
             else
@@ -772,28 +750,26 @@ public abstract partial class atom_key : System.Collections.IStructuralEquatable
         if (obj != null)
           {
           int tag1, tag2;
-          ct_key obj1 = this;
-          ct_key obj2 = obj;
-          if (obj1 is CtFile)
+          if (this is CtFile)
             tag1 = 1;
           else
             tag1 = 0;
-          if (obj2 is CtFile)
+          if (obj is CtFile)
             tag2 = 1;
           else
             tag2 = 0;
           if (tag1 == tag2)
             {
-            if (this is CtUrl _item1)
+            if (this is CtUrl thisUrl)
               {
-              CtUrl _item2 = (CtUrl)obj;
-              return string.Equals(_item1.Item, _item2.Item);
+              CtUrl otherUrl = (CtUrl)obj;
+              return string.Equals(thisUrl.Item, otherUrl.Item);
               }
             else
               {
-              CtFile _item12 = (CtFile)this;
-              CtFile _item22 = (CtFile)obj;
-              return _item12.Item.Equals(_item22.Item);
+              CtFile thisFile = (CtFile)this;
+              CtFile otherFile = (CtFile)obj;
+              return thisFile.Item.Equals(otherFile.Item);
               }
             }
           else
@@ -812,7 +788,6 @@ public abstract partial class atom_key : System.Collections.IStructuralEquatable
       return obj is ct_key && this.Equals((ct_key)obj);
       }
 
-    //DU-Members------------------------------------------------------------------
     [Serializable]
     [global::System.Runtime.CompilerServices.SpecialName]
     [global::System.Diagnostics.DebuggerTypeProxy(typeof(UrlCaseView))]
