@@ -33,7 +33,7 @@ public static partial class Tabbles_decl
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     public bool IsAwk
     {
-      [DebuggerNonUserCode] get { return (object)this is atom_key.AtomWhereCase; }
+      [DebuggerNonUserCode] get { return this is atom_key.AtomWhereCase; }
     }
 
     [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
@@ -46,7 +46,7 @@ public static partial class Tabbles_decl
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     public bool IsAsk
     {
-      [DebuggerNonUserCode] get { return (object)this is atom_key.AtomSetCase; }
+      [DebuggerNonUserCode] get { return this is atom_key.AtomSetCase; }
     }
     [DebuggerNonUserCode]
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -54,7 +54,7 @@ public static partial class Tabbles_decl
     {
       // The case index is 0 for set keys and 1 for where keys, matching the CompilationMapping
       // indices on NewAsk and NewAwk. CompareTo orders cases by this number.
-      [DebuggerNonUserCode] get { return (object)this is atom_key.AtomWhereCase ? 1 : 0; }
+      [DebuggerNonUserCode] get { return this is atom_key.AtomWhereCase ? 1 : 0; }
     }
 
     [SpecialName]
@@ -70,28 +70,21 @@ public static partial class Tabbles_decl
       {
         if (obj != null)
         {
-          int num = ((object)this is atom_key.AtomWhereCase ? 1 : 0);
-          bool flag = ((object)obj is atom_key.AtomWhereCase);
-          int n = flag ? 1 : 0;
+          int num = (this is atom_key.AtomWhereCase ? 1 : 0);
+          int n = (obj is atom_key.AtomWhereCase ? 1 : 0);
           if (num == n)
           {
-            if ((object) this is atom_key.AtomSetCase)
+            if (this is atom_key.AtomSetCase)
             {
-              atom_key.AtomSetCase ask1 = (atom_key.AtomSetCase) (object) this;
-              atom_key.AtomSetCase ask2 = (atom_key.AtomSetCase) (object) obj;
+              atom_key.AtomSetCase ask1 = (atom_key.AtomSetCase) this;
+              atom_key.AtomSetCase ask2 = (atom_key.AtomSetCase) obj;
               // The items are compared with the F# generic comparer, so the order within a case
               // follows atom_set_key's own structural comparison.
-              IComparer genericComparer = LanguagePrimitives.GenericComparer;
-              atom_set_key item1 = ask1.Item;
-              atom_set_key item2 = ask2.Item;
-              return item1.CompareTo((object) item2, genericComparer);
+              return ask1.Item.CompareTo(ask2.Item, LanguagePrimitives.GenericComparer);
             }
-            atom_key.AtomWhereCase awk1 = (atom_key.AtomWhereCase) (object) this;
-            atom_key.AtomWhereCase awk2 = (atom_key.AtomWhereCase) (object) obj;
-            IComparer genericComparer1 = LanguagePrimitives.GenericComparer;
-            atom_where_key item3 = awk1.Item;
-            atom_where_key item4 = awk2.Item;
-            return item3.CompareTo((object) item4, genericComparer1);
+            atom_key.AtomWhereCase awk1 = (atom_key.AtomWhereCase) this;
+            atom_key.AtomWhereCase awk2 = (atom_key.AtomWhereCase) obj;
+            return awk1.Item.CompareTo(awk2.Item, LanguagePrimitives.GenericComparer);
           }
           // Keys of different cases put set keys (tag 0) before where keys (tag 1), so the result
           // is -1 or 1.
@@ -121,32 +114,27 @@ public static partial class Tabbles_decl
       atom_key atomKey = (atom_key) obj;
       if (this != null)
       {
-        if ((atom_key) obj != null)
+        if (atomKey != null)
         {
-          int num = ((object)this is atom_key.AtomWhereCase ? 1 : 0);
-          bool flag = ((object)atomKey is atom_key.AtomWhereCase);
-          int n = flag ? 1 : 0;
+          int num = (this is atom_key.AtomWhereCase ? 1 : 0);
+          int n = (atomKey is atom_key.AtomWhereCase ? 1 : 0);
           if (num == n)
           {
-            if ((object) this is atom_key.AtomSetCase)
+            if (this is atom_key.AtomSetCase)
             {
-              atom_key.AtomSetCase ask1 = (atom_key.AtomSetCase) (object) this;
-              atom_key.AtomSetCase ask2 = (atom_key.AtomSetCase) (object) atomKey;
-              atom_set_key item1 = ask1.Item;
-              atom_set_key item2 = ask2.Item;
-              return item1.CompareTo((object) item2, comp);
+              atom_key.AtomSetCase ask1 = (atom_key.AtomSetCase) this;
+              atom_key.AtomSetCase ask2 = (atom_key.AtomSetCase) atomKey;
+              return ask1.Item.CompareTo(ask2.Item, comp);
             }
-            atom_key.AtomWhereCase awk1 = (atom_key.AtomWhereCase) (object) this;
-            atom_key.AtomWhereCase awk2 = (atom_key.AtomWhereCase) (object) atomKey;
-            atom_where_key item3 = awk1.Item;
-            atom_where_key item4 = awk2.Item;
-            return item3.CompareTo((object) item4, comp);
+            atom_key.AtomWhereCase awk1 = (atom_key.AtomWhereCase) this;
+            atom_key.AtomWhereCase awk2 = (atom_key.AtomWhereCase) atomKey;
+            return awk1.Item.CompareTo(awk2.Item, comp);
           }
           return num - n;
         }
         return 1;
       }
-      if ((atom_key) obj != null)
+      if (atomKey != null)
         return -1;
       return 0;
     }
@@ -156,9 +144,9 @@ public static partial class Tabbles_decl
       if (this != null)
       {
         int num = 0;
-        if ((object)this is atom_key.AtomSetCase)
+        if (this is atom_key.AtomSetCase)
         {
-          atom_key.AtomSetCase ask = (atom_key.AtomSetCase) (object) this;
+          atom_key.AtomSetCase ask = (atom_key.AtomSetCase) this;
           num = 0;
           // Set keys mix in case index 0, which adds nothing: (0<<6)+(0>>2) = 0, so the hash is
           // -1640531527 + item hash. The sum wraps on overflow unless the build enables checked
@@ -166,7 +154,7 @@ public static partial class Tabbles_decl
           num = -1640531527 + (ask.Item.GetHashCode(comp) + ((num << 6) + (num >> 2)));
           return num;
         }
-        atom_key.AtomWhereCase awk = (atom_key.AtomWhereCase) (object) this;
+        atom_key.AtomWhereCase awk = (atom_key.AtomWhereCase) this;
         num = 1;
         // Where keys mix in case index 1: (1<<6)+(1>>2) = 64 + 0 = 64, so the hash is -1640531527
         // + item hash + 64. A set key and a where key whose items hash alike therefore still
@@ -199,8 +187,7 @@ public static partial class Tabbles_decl
         if (obj != null)
         {
           int num = this._tag;
-          atom_where_key atomWhereKey = obj;
-          int n = atomWhereKey._tag;
+          int n = obj._tag;
           if (num == n)
           {
             // Each case casts both sides to its own subclass. This holds only because the tags
@@ -208,37 +195,25 @@ public static partial class Tabbles_decl
             switch (this.Tag)
             {
               case 0:
-                atom_where_key.Awk_ct_name_contains ctNameContains1 = (atom_where_key.Awk_ct_name_contains) (object) this;
-                atom_where_key.Awk_ct_name_contains ctNameContains2 = (atom_where_key.Awk_ct_name_contains) (object) obj;
-                IComparer genericComparer1 = LanguagePrimitives.GenericComparer;
-                string item1 = ctNameContains1.Item;
-                string item2 = ctNameContains2.Item;
+                atom_where_key.Awk_ct_name_contains ctNameContains1 = (atom_where_key.Awk_ct_name_contains) this;
+                atom_where_key.Awk_ct_name_contains ctNameContains2 = (atom_where_key.Awk_ct_name_contains) obj;
                 // Ordinal comparison is case-sensitive and ignores culture: "Doc" sorts before
                 // "doc" because 'D' is 68 and 'd' is 100. This matches the string.Equals used in
                 // Equals, so a result of zero and equality agree. A null item sorts before any
                 // non-null string.
-                return string.CompareOrdinal(item1, item2);
+                return string.CompareOrdinal(ctNameContains1.Item, ctNameContains2.Item);
               case 1:
-                atom_where_key.Awk_extension_is awkExtensionIs1 = (atom_where_key.Awk_extension_is) (object) this;
-                atom_where_key.Awk_extension_is awkExtensionIs2 = (atom_where_key.Awk_extension_is) (object) obj;
-                IComparer genericComparer2 = LanguagePrimitives.GenericComparer;
-                file_extension item3 = awkExtensionIs1.Item;
-                file_extension item4 = awkExtensionIs2.Item;
-                return item3.CompareTo((object) item4, genericComparer2);
+                atom_where_key.Awk_extension_is awkExtensionIs1 = (atom_where_key.Awk_extension_is) this;
+                atom_where_key.Awk_extension_is awkExtensionIs2 = (atom_where_key.Awk_extension_is) obj;
+                return awkExtensionIs1.Item.CompareTo(awkExtensionIs2.Item, LanguagePrimitives.GenericComparer);
               case 2:
-                atom_where_key.Awk_extension_is_not extensionIsNot1 = (atom_where_key.Awk_extension_is_not) (object) this;
-                atom_where_key.Awk_extension_is_not extensionIsNot2 = (atom_where_key.Awk_extension_is_not) (object) obj;
-                IComparer genericComparer3 = LanguagePrimitives.GenericComparer;
-                file_extension item5 = extensionIsNot1.Item;
-                file_extension item6 = extensionIsNot2.Item;
-                return item5.CompareTo((object) item6, genericComparer3);
+                atom_where_key.Awk_extension_is_not extensionIsNot1 = (atom_where_key.Awk_extension_is_not) this;
+                atom_where_key.Awk_extension_is_not extensionIsNot2 = (atom_where_key.Awk_extension_is_not) obj;
+                return extensionIsNot1.Item.CompareTo(extensionIsNot2.Item, LanguagePrimitives.GenericComparer);
               case 3:
-                atom_where_key.Awk_not_label awkNotLabel1 = (atom_where_key.Awk_not_label) (object) this;
-                atom_where_key.Awk_not_label awkNotLabel2 = (atom_where_key.Awk_not_label) (object) obj;
-                IComparer genericComparer4 = LanguagePrimitives.GenericComparer;
-                string item7 = awkNotLabel1.Item;
-                string item8 = awkNotLabel2.Item;
-                return string.CompareOrdinal(item7, item8);
+                atom_where_key.Awk_not_label awkNotLabel1 = (atom_where_key.Awk_not_label) this;
+                atom_where_key.Awk_not_label awkNotLabel2 = (atom_where_key.Awk_not_label) obj;
+                return string.CompareOrdinal(awkNotLabel1.Item, awkNotLabel2.Item);
               case 4:
                 return 0;
             }
@@ -265,7 +240,7 @@ public static partial class Tabbles_decl
       atom_where_key atomWhereKey = (atom_where_key) obj;
       if (this != null)
       {
-        if ((atom_where_key) obj != null)
+        if (atomWhereKey != null)
         {
           int num1 = this._tag;
           int num2 = atomWhereKey._tag;
@@ -274,29 +249,21 @@ public static partial class Tabbles_decl
             switch (this.Tag)
             {
               case 0:
-                atom_where_key.Awk_ct_name_contains ctNameContains1 = (atom_where_key.Awk_ct_name_contains) (object) this;
-                atom_where_key.Awk_ct_name_contains ctNameContains2 = (atom_where_key.Awk_ct_name_contains) (object) atomWhereKey;
-                string item1 = ctNameContains1.Item;
-                string item2 = ctNameContains2.Item;
-                return string.CompareOrdinal(item1, item2);
+                atom_where_key.Awk_ct_name_contains ctNameContains1 = (atom_where_key.Awk_ct_name_contains) this;
+                atom_where_key.Awk_ct_name_contains ctNameContains2 = (atom_where_key.Awk_ct_name_contains) atomWhereKey;
+                return string.CompareOrdinal(ctNameContains1.Item, ctNameContains2.Item);
               case 1:
-                atom_where_key.Awk_extension_is awkExtensionIs1 = (atom_where_key.Awk_extension_is) (object) this;
-                atom_where_key.Awk_extension_is awkExtensionIs2 = (atom_where_key.Awk_extension_is) (object) atomWhereKey;
-                file_extension item3 = awkExtensionIs1.Item;
-                file_extension item4 = awkExtensionIs2.Item;
-                return item3.CompareTo((object) item4, comp);
+                atom_where_key.Awk_extension_is awkExtensionIs1 = (atom_where_key.Awk_extension_is) this;
+                atom_where_key.Awk_extension_is awkExtensionIs2 = (atom_where_key.Awk_extension_is) atomWhereKey;
+                return awkExtensionIs1.Item.CompareTo(awkExtensionIs2.Item, comp);
               case 2:
-                atom_where_key.Awk_extension_is_not extensionIsNot1 = (atom_where_key.Awk_extension_is_not) (object) this;
-                atom_where_key.Awk_extension_is_not extensionIsNot2 = (atom_where_key.Awk_extension_is_not) (object) atomWhereKey;
-                file_extension item5 = extensionIsNot1.Item;
-                file_extension item6 = extensionIsNot2.Item;
-                return item5.CompareTo((object) item6, comp);
+                atom_where_key.Awk_extension_is_not extensionIsNot1 = (atom_where_key.Awk_extension_is_not) this;
+                atom_where_key.Awk_extension_is_not extensionIsNot2 = (atom_where_key.Awk_extension_is_not) atomWhereKey;
+                return extensionIsNot1.Item.CompareTo(extensionIsNot2.Item, comp);
               case 3:
-                atom_where_key.Awk_not_label awkNotLabel1 = (atom_where_key.Awk_not_label) (object) this;
-                atom_where_key.Awk_not_label awkNotLabel2 = (atom_where_key.Awk_not_label) (object) atomWhereKey;
-                string item7 = awkNotLabel1.Item;
-                string item8 = awkNotLabel2.Item;
-                return string.CompareOrdinal(item7, item8);
+                atom_where_key.Awk_not_label awkNotLabel1 = (atom_where_key.Awk_not_label) this;
+                atom_where_key.Awk_not_label awkNotLabel2 = (atom_where_key.Awk_not_label) atomWhereKey;
+                return string.CompareOrdinal(awkNotLabel1.Item, awkNotLabel2.Item);
               case 4:
                 return 0;
             }
@@ -306,7 +273,7 @@ public static partial class Tabbles_decl
         }
         return 1;
       }
-      if ((atom_where_key) obj != null)
+      if (atomWhereKey != null)
         return -1;
       return 0;
     }
@@ -319,51 +286,43 @@ public static partial class Tabbles_decl
         switch (this.Tag)
         {
           case 0:
-            atom_where_key.Awk_ct_name_contains ctNameContains = (atom_where_key.Awk_ct_name_contains) (object) this;
+            atom_where_key.Awk_ct_name_contains ctNameContains = (atom_where_key.Awk_ct_name_contains) this;
             num = 0;
             string str = ctNameContains.Item;
-            int hashCode1;
+            int nameHash;
             if (str != null)
-            {
-              string s = str;
-              hashCode1 = s.GetHashCode();
-            }
+              nameHash = str.GetHashCode();
             else
-              hashCode1 = 0;
+              nameHash = 0;
             // Case 0 adds nothing for its index, so the hash is -1640531527 + string hash. A null
             // name adds 0 for its part.
-            num = -1640531527 + (hashCode1 + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (nameHash + ((num << 6) + (num >> 2)));
             return num;
           case 1:
-            atom_where_key.Awk_extension_is awkExtensionIs = (atom_where_key.Awk_extension_is) (object) this;
+            atom_where_key.Awk_extension_is awkExtensionIs = (atom_where_key.Awk_extension_is) this;
             num = 1;
             // Index 1 adds (1<<6)+(1>>2) = 64 to the constant plus the extension hash.
             num = -1640531527 + (awkExtensionIs.Item.GetHashCode(comp) + ((num << 6) + (num >> 2)));
             return num;
           case 2:
-            atom_where_key.Awk_extension_is_not extensionIsNot = (atom_where_key.Awk_extension_is_not) (object) this;
+            atom_where_key.Awk_extension_is_not extensionIsNot = (atom_where_key.Awk_extension_is_not) this;
             num = 2;
             // Index 2 adds (2<<6)+(2>>2) = 128 + 0 = 128, so "extension is" and "extension is not"
             // on the same extension hash differently.
             num = -1640531527 + (extensionIsNot.Item.GetHashCode(comp) + ((num << 6) + (num >> 2)));
             return num;
           case 3:
-            atom_where_key.Awk_not_label awkNotLabel = (atom_where_key.Awk_not_label) (object) this;
+            atom_where_key.Awk_not_label awkNotLabel = (atom_where_key.Awk_not_label) this;
             num = 3;
-            int hashCode2 = -1640531527;
             str = awkNotLabel.Item;
-            int hashCode3;
+            int labelHash;
             if (str != null)
-            {
-              string s = str;
-              hashCode3 = s.GetHashCode();
-            }
+              labelHash = str.GetHashCode();
             else
-              hashCode3 = 0;
+              labelHash = 0;
             // Index 3 adds (3<<6)+(3>>2) = 192 + 0 = 192. A null label adds 0, which agrees with
             // string.Equals treating two nulls as equal.
-            int num1 = hashCode2 + (hashCode3 + ((num << 6) + (num >> 2)));
-            num = num1;
+            num = -1640531527 + (labelHash + ((num << 6) + (num >> 2)));
             return num;
           // The case with no payload has a fixed hash of 4, and every key of this case is equal in
           // both Equals and CompareTo.
@@ -397,26 +356,22 @@ public static partial class Tabbles_decl
             switch (this.Tag)
             {
               case 0:
-                atom_where_key.Awk_ct_name_contains ctNameContains1 = (atom_where_key.Awk_ct_name_contains) (object) this;
-                atom_where_key.Awk_ct_name_contains ctNameContains2 = (atom_where_key.Awk_ct_name_contains) (object) awk_key;
+                atom_where_key.Awk_ct_name_contains ctNameContains1 = (atom_where_key.Awk_ct_name_contains) this;
+                atom_where_key.Awk_ct_name_contains ctNameContains2 = (atom_where_key.Awk_ct_name_contains) awk_key;
                 return string.Equals(ctNameContains1.Item, ctNameContains2.Item);
               case 1:
-                atom_where_key.Awk_extension_is awkExtensionIs1 = (atom_where_key.Awk_extension_is) (object) this;
-                atom_where_key.Awk_extension_is awkExtensionIs2 = (atom_where_key.Awk_extension_is) (object) awk_key;
-                file_extension item1 = awkExtensionIs1.Item;
-                file_extension item2 = awkExtensionIs2.Item;
+                atom_where_key.Awk_extension_is awkExtensionIs1 = (atom_where_key.Awk_extension_is) this;
+                atom_where_key.Awk_extension_is awkExtensionIs2 = (atom_where_key.Awk_extension_is) awk_key;
                 // This structural overload passes the caller's comparer down to file_extension,
                 // while the typed Equals below uses file_extension's own Equals.
-                return item1.Equals((object) item2, comp);
+                return awkExtensionIs1.Item.Equals(awkExtensionIs2.Item, comp);
               case 2:
-                atom_where_key.Awk_extension_is_not extensionIsNot1 = (atom_where_key.Awk_extension_is_not) (object) this;
-                atom_where_key.Awk_extension_is_not extensionIsNot2 = (atom_where_key.Awk_extension_is_not) (object) awk_key;
-                file_extension item3 = extensionIsNot1.Item;
-                file_extension item4 = extensionIsNot2.Item;
-                return item3.Equals((object) item4, comp);
+                atom_where_key.Awk_extension_is_not extensionIsNot1 = (atom_where_key.Awk_extension_is_not) this;
+                atom_where_key.Awk_extension_is_not extensionIsNot2 = (atom_where_key.Awk_extension_is_not) awk_key;
+                return extensionIsNot1.Item.Equals(extensionIsNot2.Item, comp);
               case 3:
-                atom_where_key.Awk_not_label awkNotLabel1 = (atom_where_key.Awk_not_label) (object) this;
-                atom_where_key.Awk_not_label awkNotLabel2 = (atom_where_key.Awk_not_label) (object) awk_key;
+                atom_where_key.Awk_not_label awkNotLabel1 = (atom_where_key.Awk_not_label) this;
+                atom_where_key.Awk_not_label awkNotLabel2 = (atom_where_key.Awk_not_label) awk_key;
                 return string.Equals(awkNotLabel1.Item, awkNotLabel2.Item);
               case 4:
                 return true;
@@ -443,20 +398,20 @@ public static partial class Tabbles_decl
             switch (this.Tag)
             {
               case 0:
-                atom_where_key.Awk_ct_name_contains ctNameContains1 = (atom_where_key.Awk_ct_name_contains) (object) this;
-                atom_where_key.Awk_ct_name_contains ctNameContains2 = (atom_where_key.Awk_ct_name_contains) (object) obj;
+                atom_where_key.Awk_ct_name_contains ctNameContains1 = (atom_where_key.Awk_ct_name_contains) this;
+                atom_where_key.Awk_ct_name_contains ctNameContains2 = (atom_where_key.Awk_ct_name_contains) obj;
                 return string.Equals(ctNameContains1.Item, ctNameContains2.Item);
               case 1:
-                atom_where_key.Awk_extension_is awkExtensionIs1 = (atom_where_key.Awk_extension_is) (object) this;
-                atom_where_key.Awk_extension_is awkExtensionIs2 = (atom_where_key.Awk_extension_is) (object) obj;
+                atom_where_key.Awk_extension_is awkExtensionIs1 = (atom_where_key.Awk_extension_is) this;
+                atom_where_key.Awk_extension_is awkExtensionIs2 = (atom_where_key.Awk_extension_is) obj;
                 return awkExtensionIs1.Item.Equals(awkExtensionIs2.Item);
               case 2:
-                atom_where_key.Awk_extension_is_not extensionIsNot1 = (atom_where_key.Awk_extension_is_not) (object) this;
-                atom_where_key.Awk_extension_is_not extensionIsNot2 = (atom_where_key.Awk_extension_is_not) (object) obj;
+                atom_where_key.Awk_extension_is_not extensionIsNot1 = (atom_where_key.Awk_extension_is_not) this;
+                atom_where_key.Awk_extension_is_not extensionIsNot2 = (atom_where_key.Awk_extension_is_not) obj;
                 return extensionIsNot1.Item.Equals(extensionIsNot2.Item);
               case 3:
-                atom_where_key.Awk_not_label awkNotLabel1 = (atom_where_key.Awk_not_label) (object) this;
-                atom_where_key.Awk_not_label awkNotLabel2 = (atom_where_key.Awk_not_label) (object) obj;
+                atom_where_key.Awk_not_label awkNotLabel1 = (atom_where_key.Awk_not_label) this;
+                atom_where_key.Awk_not_label awkNotLabel2 = (atom_where_key.Awk_not_label) obj;
                 return string.Equals(awkNotLabel1.Item, awkNotLabel2.Item);
               case 4:
                 return true;
