@@ -521,7 +521,7 @@ public int CompareTo(categ_opt obj) {
           if (num == num2) {
                         if (this is categ_opt.Co_some) {
               var some = (categ_opt.Co_some)this;
-              var some2 = (categ_opt.Co_some)(object)obj;
+              var some2 = (categ_opt.Co_some)obj;
               int x = some.Item;
               int xs = some2.Item;
               // Uses explicit -1/1 rather than subtraction, because Item may span the full int
@@ -578,7 +578,7 @@ public int CompareTo(object obj, System.Collections.IComparer comp) {
         if (num == num2) {
           if (this is categ_opt.Co_some) {
             var some = (categ_opt.Co_some)this;
-            var some2 = (categ_opt.Co_some)(object)other;
+            var some2 = (categ_opt.Co_some)other;
             int x = some.Item;
             int xs = some2.Item;
             if (x < xs) {
@@ -649,7 +649,7 @@ public int GetHashCode(System.Collections.IEqualityComparer comp) {
         if (num == num2) {
           if (this is categ_opt.Co_some) {
             var some = (categ_opt.Co_some)this;
-            var some2 = (categ_opt.Co_some)(object)other;
+            var some2 = (categ_opt.Co_some)other;
             return some.Item == some2.Item;
           }
           return true;
@@ -681,7 +681,7 @@ public int GetHashCode(System.Collections.IEqualityComparer comp) {
           if (num == num2) {
             if (this is categ_opt.Co_some) {
               var some = (categ_opt.Co_some)this;
-              var some2 = (categ_opt.Co_some)(object)obj;
+              var some2 = (categ_opt.Co_some)obj;
               return some.Item == some2.Item;
             }
                         return true;

@@ -58,15 +58,14 @@ public static partial class Tabbles_decl {
       get {
         // Anything that is not Ap2_visible is reported as tag 0, so a new case added here would
         // need its own branch.
-        ad_visible2 _obj = this;
-        int __unionTagToFind;
-        if (_obj is ad_visible2.Ap2_visible) {
-          __unionTagToFind = 1;
+        int tag;
+        if (this is ad_visible2.Ap2_visible) {
+          tag = 1;
         }
         else {
-          __unionTagToFind = 0;
+          tag = 0;
         }
-        return __unionTagToFind;
+        return tag;
       }
     }
     

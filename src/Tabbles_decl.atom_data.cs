@@ -34,47 +34,33 @@ public static partial class Tabbles_decl
             switch (this.Tag)
             {
               case 0:
-                Tabbles_decl.atom_data.Ad_label other1 = (Tabbles_decl.atom_data.Ad_label) this;
-                Tabbles_decl.atom_data.Ad_label other2 = (Tabbles_decl.atom_data.Ad_label) atomData;
-                Tabbles_decl.LabelPayload label = other1.Item;
-                Tabbles_decl.LabelPayload objVal_1 = other2.Item;
-                return label.Equals((object) objVal_1, comp);
+                Tabbles_decl.atom_data.Ad_label thisLabel = (Tabbles_decl.atom_data.Ad_label) this;
+                Tabbles_decl.atom_data.Ad_label otherLabel = (Tabbles_decl.atom_data.Ad_label) atomData;
+                return thisLabel.Item.Equals(otherLabel.Item, comp);
               case 1:
-                Tabbles_decl.atom_data.Ad_folder other1_1 = (Tabbles_decl.atom_data.Ad_folder) this;
-                Tabbles_decl.atom_data.Ad_folder other2_1 = (Tabbles_decl.atom_data.Ad_folder) atomData;
-                Tabbles_decl.FolderAd folder = other1_1.Item;
-                Tabbles_decl.FolderAd objVal_1_1 = other2_1.Item;
-                return folder.Equals((object) objVal_1_1, comp);
+                Tabbles_decl.atom_data.Ad_folder thisFolder = (Tabbles_decl.atom_data.Ad_folder) this;
+                Tabbles_decl.atom_data.Ad_folder otherFolder = (Tabbles_decl.atom_data.Ad_folder) atomData;
+                return thisFolder.Item.Equals(otherFolder.Item, comp);
               case 2:
-                Tabbles_decl.atom_data.Ad_extension_is other1_2 = (Tabbles_decl.atom_data.Ad_extension_is) this;
-                Tabbles_decl.atom_data.Ad_extension_is other2_2 = (Tabbles_decl.atom_data.Ad_extension_is) atomData;
-                Tabbles_decl.ExtensionAd extension = other1_2.Item;
-                Tabbles_decl.ExtensionAd objVal_1_2 = other2_2.Item;
-                return extension.Equals((object) objVal_1_2, comp);
+                Tabbles_decl.atom_data.Ad_extension_is thisExtension = (Tabbles_decl.atom_data.Ad_extension_is) this;
+                Tabbles_decl.atom_data.Ad_extension_is otherExtension = (Tabbles_decl.atom_data.Ad_extension_is) atomData;
+                return thisExtension.Item.Equals(otherExtension.Item, comp);
               case 3:
-                Tabbles_decl.atom_data.Ad_used other1_3 = (Tabbles_decl.atom_data.Ad_used) this;
-                Tabbles_decl.atom_data.Ad_used other2_3 = (Tabbles_decl.atom_data.Ad_used) atomData;
-                Tabbles_decl.UsedAd used = other1_3.Item;
-                Tabbles_decl.UsedAd objVal_1_3 = other2_3.Item;
-                return used.Equals((object) objVal_1_3, comp);
+                Tabbles_decl.atom_data.Ad_used thisUsed = (Tabbles_decl.atom_data.Ad_used) this;
+                Tabbles_decl.atom_data.Ad_used otherUsed = (Tabbles_decl.atom_data.Ad_used) atomData;
+                return thisUsed.Item.Equals(otherUsed.Item, comp);
               case 4:
-                Tabbles_decl.atom_data.Ad_url other1_4 = (Tabbles_decl.atom_data.Ad_url) this;
-                Tabbles_decl.atom_data.Ad_url other2_4 = (Tabbles_decl.atom_data.Ad_url) atomData;
-                Tabbles_decl.UrlAd url = other1_4.Item;
-                Tabbles_decl.UrlAd objVal_1_4 = other2_4.Item;
-                return url.Equals((object) objVal_1_4, comp);
+                Tabbles_decl.atom_data.Ad_url thisUrl = (Tabbles_decl.atom_data.Ad_url) this;
+                Tabbles_decl.atom_data.Ad_url otherUrl = (Tabbles_decl.atom_data.Ad_url) atomData;
+                return thisUrl.Item.Equals(otherUrl.Item, comp);
               case 5:
-                Tabbles_decl.atom_data.Ad_desktop other1_5 = (Tabbles_decl.atom_data.Ad_desktop) this;
-                Tabbles_decl.atom_data.Ad_desktop other2_5 = (Tabbles_decl.atom_data.Ad_desktop) atomData;
-                Tabbles_decl.AddedEntry desktop = other1_5.Item;
-                Tabbles_decl.AddedEntry objVal_1_5 = other2_5.Item;
-                return desktop.Equals((object) objVal_1_5, comp);
+                Tabbles_decl.atom_data.Ad_desktop thisDesktop = (Tabbles_decl.atom_data.Ad_desktop) this;
+                Tabbles_decl.atom_data.Ad_desktop otherDesktop = (Tabbles_decl.atom_data.Ad_desktop) atomData;
+                return thisDesktop.Item.Equals(otherDesktop.Item, comp);
               default:
-                Tabbles_decl.atom_data.Ad_label other1_6 = (Tabbles_decl.atom_data.Ad_label) this;
-                Tabbles_decl.atom_data.Ad_label other2_6 = (Tabbles_decl.atom_data.Ad_label) atomData;
-                Tabbles_decl.LabelPayload label1 = other1_6.Item;
-                Tabbles_decl.LabelPayload objVal_1_6 = other2_6.Item;
-                return label1.Equals((object) objVal_1_6, comp);
+                Tabbles_decl.atom_data.Ad_label thisDefaultLabel = (Tabbles_decl.atom_data.Ad_label) this;
+                Tabbles_decl.atom_data.Ad_label otherDefaultLabel = (Tabbles_decl.atom_data.Ad_label) atomData;
+                return thisDefaultLabel.Item.Equals(otherDefaultLabel.Item, comp);
             }
           }
           else
@@ -84,7 +70,7 @@ public static partial class Tabbles_decl
           return false;
       }
       else
-        return ((object) obj) == null;
+        return obj == null;
     }
 
     [Serializable, SpecialName, DebuggerTypeProxy(typeof(Tabbles_decl.atom_data.LabelProxy)), DebuggerDisplay("{__DebugDisplay(),nq}")]

@@ -122,7 +122,6 @@ public static partial class Tabbles_decl
       {
         if (obj != null)
         {
-          System.Collections.IComparer i = LanguagePrimitives.GenericComparer;
           int res;
           int num;
           int num2;
@@ -163,7 +162,7 @@ public static partial class Tabbles_decl
       Tabbles_decl.rulePath obj2 = (Tabbles_decl.rulePath) obj;
       if (this != null)
       {
-        if ((Tabbles_decl.rulePath) obj != null)
+        if (obj2 != null)
         {
           int res;
           int num;
@@ -184,7 +183,7 @@ public static partial class Tabbles_decl
         }
         return 1;
       }
-      if ((Tabbles_decl.rulePath) obj != null)
+      if (obj2 != null)
       {
         return -1;
       }
@@ -200,18 +199,16 @@ public static partial class Tabbles_decl
         // path contributes 0, which stays consistent with Equals treating two null paths as equal.
         num = -1640531527 + ((this.subfolders ? 1 : 0) + ((num << 6) + (num >> 2)));
         num = -1640531527 + ((this.untagWhenOut ? 1 : 0) + ((num << 6) + (num >> 2)));
-        int num2 = -1640531527;
-        string obj = this.path;
-        int num3;
-        if (obj != null)
+        int pathHash;
+        if (this.path != null)
         {
-          num3 = obj.GetHashCode();
+          pathHash = this.path.GetHashCode();
         }
         else
         {
-          num3 = 0;
+          pathHash = 0;
         }
-        num = num2 + (num3 + ((num << 6) + (num >> 2)));
+        num = -1640531527 + (pathHash + ((num << 6) + (num >> 2)));
         return num;
       }
       return 0;
@@ -416,7 +413,7 @@ public static partial class Tabbles_decl
       Tabbles_decl.rule obj2 = (Tabbles_decl.rule) obj;
       if (this != null)
       {
-        if ((Tabbles_decl.rule) obj != null)
+        if (obj2 != null)
         {
           int num = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<Tabbles_decl.rulePath>>(comp, this.pathOption, obj2.pathOption);
           if (num < 0)
@@ -427,7 +424,7 @@ public static partial class Tabbles_decl
         }
         return 1;
       }
-      if ((Tabbles_decl.rule) obj != null)
+      if (obj2 != null)
       {
         return -1;
       }
@@ -562,7 +559,6 @@ public static partial class Tabbles_decl
       {
         if (obj != null)
         {
-          System.Collections.IComparer i = LanguagePrimitives.GenericComparer;
           int res;
           int num;
           // Ordinal comparison, as in rulePath, keeps paths that differ only in case as separate,
@@ -594,7 +590,7 @@ public static partial class Tabbles_decl
       Tabbles_decl.file_key obj2 = (Tabbles_decl.file_key) obj;
       if (this != null)
       {
-        if ((Tabbles_decl.file_key) obj != null)
+        if (obj2 != null)
         {
           int res;
           int num;
@@ -610,7 +606,7 @@ public static partial class Tabbles_decl
         }
         return 1;
       }
-      if ((Tabbles_decl.file_key) obj != null)
+      if (obj2 != null)
       {
         return -1;
       }
@@ -624,18 +620,16 @@ public static partial class Tabbles_decl
         // With isDirectory true, the first step gives -1640531527 + 1 = -1640531526. A null path
         // then adds 0.
         num = -1640531527 + ((this.isDirectory ? 1 : 0) + ((num << 6) + (num >> 2)));
-        int num2 = -1640531527;
-        string obj = this.filePath;
-        int num3;
-        if (obj != null)
+        int pathHash;
+        if (this.filePath != null)
         {
-          num3 = obj.GetHashCode();
+          pathHash = this.filePath.GetHashCode();
         }
         else
         {
-          num3 = 0;
+          pathHash = 0;
         }
-        num = num2 + (num3 + ((num << 6) + (num >> 2)));
+        num = -1640531527 + (pathHash + ((num << 6) + (num >> 2)));
         return num;
       }
       return 0;
@@ -690,7 +684,7 @@ public static partial class Tabbles_decl
   }
   /// <summary>
   /// Records one application of a rule to a file together with the labels it added. fileKey and
-  /// appliedRule2 must not be null, because ordering, equality and hashing call methods on them.
+  /// rule must not be null, because ordering, equality and hashing call methods on them.
   /// </summary>
   [CompilationMapping(SourceConstructFlags.RecordType)]
   [Serializable]
@@ -701,7 +695,7 @@ public static partial class Tabbles_decl
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     internal FSharpList<string> addedTabbles;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    internal Tabbles_decl.rule appliedRule2;
+    internal Tabbles_decl.rule rule;
     [CompilationMapping(SourceConstructFlags.Field, 0)]
     public Tabbles_decl.file_key arFi
     {
@@ -723,14 +717,14 @@ public static partial class Tabbles_decl
     {
       get
       {
-        return this.appliedRule2;
+        return this.rule;
       }
     }
     public appliedRule(Tabbles_decl.file_key arFi, FSharpList<string> arAddedTabbles, Tabbles_decl.rule arRule)
     {
       this.fileKey = arFi;
       this.addedTabbles = arAddedTabbles;
-      this.appliedRule2 = arRule;
+      this.rule = arRule;
     }
     public int CompareTo(Tabbles_decl.appliedRule obj)
     {
@@ -755,7 +749,7 @@ public static partial class Tabbles_decl
           }
           else
           {
-            return this.appliedRule2.CompareTo(obj.appliedRule2, i);
+            return this.rule.CompareTo(obj.rule, i);
           }
           return num;
         }
@@ -776,7 +770,7 @@ public static partial class Tabbles_decl
       Tabbles_decl.appliedRule obj2 = (Tabbles_decl.appliedRule) obj;
       if (this != null)
       {
-        if ((Tabbles_decl.appliedRule) obj != null)
+        if (obj2 != null)
         {
           int res;
           int num;
@@ -791,13 +785,13 @@ public static partial class Tabbles_decl
           }
           else
           {
-            return this.appliedRule2.CompareTo(obj2.appliedRule2, comp);
+            return this.rule.CompareTo(obj2.rule, comp);
           }
           return num;
         }
         return 1;
       }
-      if ((Tabbles_decl.appliedRule) obj != null)
+      if (obj2 != null)
       {
         return -1;
       }
@@ -809,7 +803,7 @@ public static partial class Tabbles_decl
       {
         int num = 0;
         // The fold runs from the rule to the file key, so the key's hash is mixed in last.
-        num = -1640531527 + (this.appliedRule2.GetHashCode(comp) + ((num << 6) + (num >> 2)));
+        num = -1640531527 + (this.rule.GetHashCode(comp) + ((num << 6) + (num >> 2)));
         num = -1640531527 + (this.addedTabbles.GetHashCode(comp) + ((num << 6) + (num >> 2)));
         num = -1640531527 + (this.fileKey.GetHashCode(comp) + ((num << 6) + (num >> 2)));
         return num;
@@ -832,7 +826,7 @@ public static partial class Tabbles_decl
           {
             if (this.addedTabbles.Equals(appliedRule.addedTabbles, comp))
             {
-              return this.appliedRule2.Equals(appliedRule.appliedRule2, comp);
+              return this.rule.Equals(appliedRule.rule, comp);
             }
             return false;
           }
@@ -854,7 +848,7 @@ public static partial class Tabbles_decl
           {
             if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<string>>(this.addedTabbles, obj.addedTabbles))
             {
-              return this.appliedRule2.Equals(obj.appliedRule2);
+              return this.rule.Equals(obj.rule);
             }
             return false;
           }

@@ -437,7 +437,7 @@ public abstract partial class atom_key : System.Collections.IStructuralEquatable
         {
         if (obj is url_data _obj)
           {
-          return string.Equals(this.description, _obj.description) && ((this.usageCount == _obj.usageCount) && ((global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<DateTime>>(comp, this.lastUsageTime, _obj.lastUsageTime)) && ((this.tabbles.Equals((object)_obj.tabbles, comp)) && ((global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<System.DateTime>(comp, this.lastModificationDate, _obj.lastModificationDate)) && (global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<DateTime>>(comp, this.dateAddedLatestTabble, _obj.dateAddedLatestTabble))))));
+          return string.Equals(this.description, _obj.description) && ((this.usageCount == _obj.usageCount) && ((global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<DateTime>>(comp, this.lastUsageTime, _obj.lastUsageTime)) && ((this.tabbles.Equals(_obj.tabbles, comp)) && ((global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<System.DateTime>(comp, this.lastModificationDate, _obj.lastModificationDate)) && (global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<DateTime>>(comp, this.dateAddedLatestTabble, _obj.dateAddedLatestTabble))))));
           }
         else
           {

@@ -258,17 +258,17 @@ public static partial class Tabbles_decl
         {
             if (this != null)
             {
-                int _tmp_ = 0;
+                int tag = 0;
                 if (this is Ct2File)
                 {
-                    _tmp_ = 1;
-                    return (_tmp_ << 6) + (_tmp_ >> 2) - 1640531527 + ((Ct2File)this).Item.GetHashCode(comp);
+                    tag = 1;
+                    return (tag << 6) + (tag >> 2) - 1640531527 + ((Ct2File)this).Item.GetHashCode(comp);
                 }
                 else
                 {
-                    var _this_ = (Ct2Url)this;
-                    _tmp_ = 0;
-                    return (_tmp_ << 6) + (_tmp_ >> 2) - 1640531527 + _this_.Item.GetHashCode(comp);
+                    var url = (Ct2Url)this;
+                    tag = 0;
+                    return (tag << 6) + (tag >> 2) - 1640531527 + url.Item.GetHashCode(comp);
                 }
             }
             return 0;

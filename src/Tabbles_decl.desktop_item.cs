@@ -91,8 +91,8 @@ public static partial class Tabbles_decl {
       if (num1 != num2)
         return num1 - num2;
       if (this is Amq_compact)
-        return ((Amq_compact) this).Item.CompareTo((object) ((Amq_compact) mode).Item, comp);
-      return ((Amq_grouped) this).Item.CompareTo((object) ((Amq_grouped) mode).Item, comp);
+        return ((Amq_compact) this).Item.CompareTo(((Amq_compact) mode).Item, comp);
+      return ((Amq_grouped) this).Item.CompareTo(((Amq_grouped) mode).Item, comp);
     }
 
     public int GetHashCode(IEqualityComparer comp) {
@@ -119,8 +119,8 @@ public static partial class Tabbles_decl {
       if (this.Tag != mode.Tag)
         return false;
       if (this is Amq_compact)
-        return ((Amq_compact) this).Item.Equals((object) ((Amq_compact) mode).Item, comp);
-      return ((Amq_grouped) this).Item.Equals((object) ((Amq_grouped) mode).Item, comp);
+        return ((Amq_compact) this).Item.Equals(((Amq_compact) mode).Item, comp);
+      return ((Amq_grouped) this).Item.Equals(((Amq_grouped) mode).Item, comp);
     }
 
     public bool Equals(arrange_mode_quick_dialog obj) {
@@ -333,17 +333,11 @@ public static partial class Tabbles_decl {
       if (this is Di_atom) {
         Di_atom diAtom = (Di_atom) this;
         Di_atom di_atom = (Di_atom) desktopItem;
-        atom_key item = diAtom.Item;
-        atom_key other = di_atom.Item;
-        IComparer comp1 = comp;
-        return item.CompareTo((object) other, comp1);
+        return diAtom.Item.CompareTo(di_atom.Item, comp);
       }
       ContainerItem container = (ContainerItem) this;
       ContainerItem container1 = (ContainerItem) desktopItem;
-      ct_key item1 = container.Item;
-      ct_key other1 = container1.Item;
-      IComparer comp2 = comp;
-      return item1.CompareTo((object) other1, comp2);
+      return container.Item.CompareTo(container1.Item, comp);
     }
 
     /// <summary>
@@ -387,16 +381,11 @@ public static partial class Tabbles_decl {
       if (this is Di_atom) {
         Di_atom diAtom = (Di_atom) this;
         Di_atom di_atom = (Di_atom) desktopItem;
-        atom_key atomItem = diAtom.Item;
-        atom_key atomOther = di_atom.Item;
-        return atomItem.Equals((object) atomOther, comp);
+        return diAtom.Item.Equals(di_atom.Item, comp);
       }
       ContainerItem container = (ContainerItem) this;
       ContainerItem container1 = (ContainerItem) desktopItem;
-      ct_key item = container.Item;
-      ct_key other = container1.Item;
-      IEqualityComparer comp1 = comp;
-      return item.Equals((object) other, comp1);
+      return container.Item.Equals(container1.Item, comp);
     }
 
     /// <summary>

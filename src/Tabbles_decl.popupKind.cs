@@ -99,7 +99,7 @@ public abstract class popupKind : IStructuralEquatable, IComparable, IStructural
           if (this is popupKind.PkOneClickTaggingSingle) {
             // Only the Single case carries a field, so only it needs a second comparison, done on
             // its appliedRule with the generic comparer.
-            return ((popupKind.PkOneClickTaggingSingle)this).item.CompareTo((object)((popupKind.PkOneClickTaggingSingle)obj).item, LanguagePrimitives.GenericComparer);}
+            return ((popupKind.PkOneClickTaggingSingle)this).item.CompareTo(((popupKind.PkOneClickTaggingSingle)obj).item, LanguagePrimitives.GenericComparer);}
           return 0;}
         // Tags range from 0 to 2, so the difference cannot overflow. Callers should look only at
         // its sign.
@@ -122,7 +122,7 @@ public abstract class popupKind : IStructuralEquatable, IComparable, IStructural
         int tag1 = Tag, tag2 = cs.Tag;
         if (tag1 == tag2) {
           if (this is popupKind.PkOneClickTaggingSingle) {
-            return ((popupKind.PkOneClickTaggingSingle)this).item.CompareTo((object)((popupKind.PkOneClickTaggingSingle)cs).item, comp);}
+            return ((popupKind.PkOneClickTaggingSingle)this).item.CompareTo(((popupKind.PkOneClickTaggingSingle)cs).item, comp);}
           return 0;}
         return tag1 - tag2;}
       return 1;}
@@ -155,7 +155,7 @@ public abstract class popupKind : IStructuralEquatable, IComparable, IStructural
       if (cs != null) {
         if (Tag == cs.Tag) {
           if (this is popupKind.PkOneClickTaggingSingle) {
-            return ((popupKind.PkOneClickTaggingSingle)this).item.Equals((object)((popupKind.PkOneClickTaggingSingle)cs).item, comp);}
+            return ((popupKind.PkOneClickTaggingSingle)this).item.Equals(((popupKind.PkOneClickTaggingSingle)cs).item, comp);}
           return true;}
         return false;}
       return false;}
@@ -329,8 +329,8 @@ public partial class atom_set_key : IStructuralEquatable, IComparable, IStructur
         int tag1 = _tag, tag2 = obj._tag;
         if (tag1 == tag2) {
           switch (Tag) {
-           case 0: return string.CompareOrdinal(((atom_set_key.Ask_label)this).Item, ((atom_set_key.Ask_label)(object)obj).Item);
-           case 1: return string.CompareOrdinal(((atom_set_key.Ask_folder)this).Item, ((atom_set_key.Ask_folder)(object)obj).Item);
+           case 0: return string.CompareOrdinal(((atom_set_key.Ask_label)this).Item, ((atom_set_key.Ask_label)obj).Item);
+           case 1: return string.CompareOrdinal(((atom_set_key.Ask_folder)this).Item, ((atom_set_key.Ask_folder)obj).Item);
            // url, used and desktop carry no payload, so two keys of the same one of these cases
            // always compare equal.
            default: return 0;}}

@@ -37,14 +37,14 @@ public static partial class Tabbles_decl
         {
             if (this != null)
             {
-                int _tmp_ = 0;
+                int num = 0;
                 // The source hash goes in first and is then shifted into the key's step. Swapping
                 // these two lines changes every hash value but not equality. For example, if the
                 // first step leaves 4, the second adds (4 << 6) + (4 >> 2) = 65 to the key's hash
                 // and the constant.
-                _tmp_ = -1640531527 + (this.tabbleSource.GetHashCode(comp) + ((_tmp_ << 6) + (_tmp_ >> 2)));
-                _tmp_ = -1640531527 + (this.atomKey.GetHashCode(comp) + ((_tmp_ << 6) + (_tmp_ >> 2)));
-                return _tmp_;
+                num = -1640531527 + (this.tabbleSource.GetHashCode(comp) + ((num << 6) + (num >> 2)));
+                num = -1640531527 + (this.atomKey.GetHashCode(comp) + ((num << 6) + (num >> 2)));
+                return num;
             }
             return 0;
         }
