@@ -170,8 +170,7 @@ public partial class text_special_effect : System.Collections.IStructuralEquatab
     var other = obj as text_special_effect;
     {
       if (other != null) {
-                var x = other;
-        return this.Equals( x);
+        return this.Equals(other);
       }
       else {
         return false;
@@ -221,15 +220,16 @@ public sealed class common_data : System.Collections.IStructuralEquatable, Syste
           if (c > 0) {
                         return c;
                     }
-          // Counts are compared with explicit -1/0/1 instead of x - xs, which could overflow. For
-          // example, 2147483647 - (-1) wraps to -2147483648 and would reverse the order.
+          // Counts are compared with explicit -1/0/1 instead of count - otherCount, which could
+          // overflow. For example, 2147483647 - (-1) wraps to -2147483648 and would reverse the
+          // order.
           int n;
-          int x = this.usageCount;
-          int xs = obj.usageCount;
-          if (x < xs) {
+          int count = this.usageCount;
+          int otherCount = obj.usageCount;
+          if (count < otherCount) {
             n = -1;
           }
-          else if (x > xs) {
+          else if (count > otherCount) {
             n = 1;
           }
           else {
@@ -278,12 +278,12 @@ public sealed class common_data : System.Collections.IStructuralEquatable, Syste
           }
 
           int n;
-          int x = this.usageCount;
-          int xs = obj2.usageCount;
-          if (x < xs) {
+          int count = this.usageCount;
+          int otherCount = obj2.usageCount;
+          if (count < otherCount) {
             n = -1;
           }
-          else if (x > xs) {
+          else if (count > otherCount) {
             n = 1;
           }
           else {
@@ -382,8 +382,7 @@ public sealed class common_data : System.Collections.IStructuralEquatable, Syste
     var other = obj as common_data;
     {
       if (other != null) {
-                var x = other;
-        return this.Equals( x);
+        return this.Equals(other);
       }
       else {
         return false;
@@ -521,15 +520,15 @@ public int CompareTo(categ_opt obj) {
           if (num == num2) {
                         if (this is categ_opt.Co_some) {
               var some = (categ_opt.Co_some)this;
-              var some2 = (categ_opt.Co_some)obj;
-              int x = some.Item;
-              int xs = some2.Item;
+              var otherSome = (categ_opt.Co_some)obj;
+              int item = some.Item;
+              int otherItem = otherSome.Item;
               // Uses explicit -1/1 rather than subtraction, because Item may span the full int
-              // range, and x - xs could overflow and flip the sign.
-              if (x < xs) {
+              // range, and item - otherItem could overflow and flip the sign.
+              if (item < otherItem) {
                 return -1;
               }
-              if (x > xs) {
+              if (item > otherItem) {
                 return 1;
               }
               return 0;
@@ -560,7 +559,7 @@ public int CompareTo(object obj) {
 public int CompareTo(object obj, System.Collections.IComparer comp) {
     var other = (categ_opt) obj;
     if (this != null) {
-      if ((categ_opt) obj != null) {
+      if (other != null) {
         int num;
         int num2;
         if (this is categ_opt.Co_some) {
@@ -578,13 +577,13 @@ public int CompareTo(object obj, System.Collections.IComparer comp) {
         if (num == num2) {
           if (this is categ_opt.Co_some) {
             var some = (categ_opt.Co_some)this;
-            var some2 = (categ_opt.Co_some)other;
-            int x = some.Item;
-            int xs = some2.Item;
-            if (x < xs) {
+            var otherSome = (categ_opt.Co_some)other;
+            int item = some.Item;
+            int otherItem = otherSome.Item;
+            if (item < otherItem) {
               return -1;
             }
-            if (x > xs) {
+            if (item > otherItem) {
               return 1;
             }
             return 0;
@@ -649,8 +648,8 @@ public int GetHashCode(System.Collections.IEqualityComparer comp) {
         if (num == num2) {
           if (this is categ_opt.Co_some) {
             var some = (categ_opt.Co_some)this;
-            var some2 = (categ_opt.Co_some)other;
-            return some.Item == some2.Item;
+            var otherSome = (categ_opt.Co_some)other;
+            return some.Item == otherSome.Item;
           }
           return true;
         }
@@ -681,8 +680,8 @@ public int GetHashCode(System.Collections.IEqualityComparer comp) {
           if (num == num2) {
             if (this is categ_opt.Co_some) {
               var some = (categ_opt.Co_some)this;
-              var some2 = (categ_opt.Co_some)obj;
-              return some.Item == some2.Item;
+              var otherSome = (categ_opt.Co_some)obj;
+              return some.Item == otherSome.Item;
             }
                         return true;
                     }
@@ -701,8 +700,7 @@ public int GetHashCode(System.Collections.IEqualityComparer comp) {
     var other = obj as categ_opt;
     {
       if (other != null) {
-                var x = other;
-        return this.Equals( x);
+        return this.Equals(other);
       }
       else {
         return false;
