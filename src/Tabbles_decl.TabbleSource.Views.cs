@@ -29,7 +29,7 @@ public static partial class Tabbles_decl
         /// Debugger view of the Htwa_from_file_panel case, mapped as field 0 of case 3.
         /// </summary>
         [global::System.Runtime.CompilerServices.SpecialName]
-        internal class FilePanelSourceCase
+        internal class FilePanelCaseView
         {
             /// <summary>
             /// Hidden from the debugger, so only Item is shown.
@@ -37,7 +37,7 @@ public static partial class Tabbles_decl
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             internal global::Tabbles_decl.TabbleSource.Htwa_from_file_panel _obj;
             [global::System.Diagnostics.DebuggerNonUserCode]
-            public FilePanelSourceCase(global::Tabbles_decl.TabbleSource.Htwa_from_file_panel obj) { _obj = obj; }
+            public FilePanelCaseView(global::Tabbles_decl.TabbleSource.Htwa_from_file_panel obj) { _obj = obj; }
             [global::Microsoft.FSharp.Core.CompilationMapping(
                 global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 3, 0)]
             [global::System.Diagnostics.DebuggerNonUserCode]

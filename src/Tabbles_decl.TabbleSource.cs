@@ -153,8 +153,7 @@ public static partial class Tabbles_decl
           {
             // The tag comes from the runtime type, not a stored field. It yields 1 for some and 0
             // otherwise, matching the UnionCase numbers on NewHtwagf_some and Htwagf_none.
-            AtomPointChoice choice = this;
-            if (choice is Htwagf_some)
+            if (this is Htwagf_some)
               return 1;
             return 0;
           }
@@ -509,24 +508,18 @@ public static partial class Tabbles_decl
             case 0:
               TabbleSource.Htwa_from_ground_floor fromGroundFloor1 = (TabbleSource.Htwa_from_ground_floor) this;
               TabbleSource.Htwa_from_ground_floor fromGroundFloor2 = (TabbleSource.Htwa_from_ground_floor) other;
-              AtomPointChoice choice1 = fromGroundFloor1.Item;
-              AtomPointChoice choice2 = fromGroundFloor2.Item;
               // The payloads are compared with the same comparer. A null Item on this side throws.
-              return choice1.Equals(choice2, comp);
+              return fromGroundFloor1.Item.Equals(fromGroundFloor2.Item, comp);
             case 1:
               return true;
             case 2:
               TabbleSource.Htwa_from_itb itb1 = (TabbleSource.Htwa_from_itb) this;
               TabbleSource.Htwa_from_itb itb2 = (TabbleSource.Htwa_from_itb) other;
-              AtomPointChoice choice3 = itb1.Item;
-              AtomPointChoice choice4 = itb2.Item;
-              return choice3.Equals(choice4, comp);
+              return itb1.Item.Equals(itb2.Item, comp);
             case 3:
               TabbleSource.Htwa_from_file_panel fromFilePanel1 = (TabbleSource.Htwa_from_file_panel) this;
               TabbleSource.Htwa_from_file_panel fromFilePanel2 = (TabbleSource.Htwa_from_file_panel) other;
-              AtomPointChoice choice5 = fromFilePanel1.Item;
-              AtomPointChoice choice6 = fromFilePanel2.Item;
-              return choice5.Equals(choice6, comp);
+              return fromFilePanel1.Item.Equals(fromFilePanel2.Item, comp);
             // Reached for tag 4, and for any other tag not listed once the tags match. The dialog
             // case carries no data, so any two such values are equal.
             default:
@@ -586,7 +579,7 @@ public static partial class Tabbles_decl
             }
           }
 
-          [Serializable, DebuggerDisplay("{__DebugDisplay(),nq}"), DebuggerTypeProxy(typeof(FilePanelSourceCase))]
+          [Serializable, DebuggerDisplay("{__DebugDisplay(),nq}"), DebuggerTypeProxy(typeof(FilePanelCaseView))]
           [SpecialName]
           public class Htwa_from_file_panel : TabbleSource
           {
