@@ -467,7 +467,7 @@ public static partial class Tabbles_decl {
     /// <summary>
     /// Case 1 of ct_data, holding file data. The index in its Field mapping must stay 1 to match.
     /// </summary>
-    [Serializable, DebuggerDisplay("{__DebugDisplay(),nq}"), DebuggerTypeProxy(typeof(ct_data.FileChoiceProxy))]
+    [Serializable, DebuggerDisplay("{__DebugDisplay(),nq}"), DebuggerTypeProxy(typeof(ct_data.FileCaseDebugView))]
     [SpecialName]
     public class Cd_file : ct_data {
       
@@ -490,12 +490,12 @@ public static partial class Tabbles_decl {
     /// debugging.
     /// </summary>
     [SpecialName]
-    internal class FileChoiceProxy {
+    internal class FileCaseDebugView {
       
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       internal ct_data.Cd_file _obj;
       [DebuggerNonUserCodeAttribute]
-      public FileChoiceProxy(ct_data.Cd_file obj) {
+      public FileCaseDebugView(ct_data.Cd_file obj) {
         _obj = obj;
       }
       [CompilationMapping(SourceConstructFlags.Field, 1, 0), DebuggerNonUserCodeAttribute]

@@ -93,7 +93,7 @@ public static partial class Tabbles_decl
 			category_data category_data = (category_data)obj;
 			if (this == null)
 			{
-				if ((category_data)obj == null)
+				if (category_data == null)
 				{
 					return 0;
 				}
@@ -101,7 +101,7 @@ public static partial class Tabbles_decl
 			}
 			else
 			{
-				if ((category_data)obj == null)
+				if (category_data == null)
 				{
 					return 1;
 				}
@@ -136,20 +136,18 @@ public static partial class Tabbles_decl
 			// Each step computes num = -1640531527 + (fieldHash + (num << 6) + (num >> 2)). With
 			// num at 0, this first step gives -1640531527 + nameHash.
 			num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<string>>(comp, this.categoryName) + ((num << 6) + (num >> 2)));
-			int num2 = -1640531527;
-			string text = this.categoryColor;
-			int num3;
+			int colorHash;
 			// A null colour hashes as 0, so it still gets a hash. Equals below treats two null
 			// colours as equal.
-			if (text != null)
+			if (this.categoryColor != null)
 			{
-				num3 = text.GetHashCode();
+				colorHash = this.categoryColor.GetHashCode();
 			}
 			else
 			{
-				num3 = 0;
+				colorHash = 0;
 			}
-			num = num2 + (num3 + ((num << 6) + (num >> 2)));
+			num = -1640531527 + (colorHash + ((num << 6) + (num >> 2)));
 			return num;
 		}
 
@@ -365,9 +363,8 @@ public static partial class Tabbles_decl
 			[DebuggerNonUserCode]
 			get
 			{
-				ad_visible_in_gf aD_visible_in_gf = this;
 				int result;
-				if (aD_visible_in_gf is ad_visible_in_gf.Ap_visible)
+				if (this is ad_visible_in_gf.Ap_visible)
 				{
 					result = 1;
 				}
@@ -418,8 +415,8 @@ public static partial class Tabbles_decl
 			{
 				return obj == null;
 			}
-			ad_visible_in_gf aD_visible_in_gf = obj as ad_visible_in_gf;
-			if (aD_visible_in_gf == null)
+			ad_visible_in_gf other = obj as ad_visible_in_gf;
+			if (other == null)
 			{
 				return false;
 			}
@@ -433,7 +430,7 @@ public static partial class Tabbles_decl
 				num = 0;
 			}
 			int num2;
-			if (aD_visible_in_gf is ad_visible_in_gf.Ap_visible)
+			if (other is ad_visible_in_gf.Ap_visible)
 			{
 				num2 = 1;
 			}
@@ -450,7 +447,7 @@ public static partial class Tabbles_decl
 			if (this is ad_visible_in_gf.Ap_visible)
 			{
 				ad_visible_in_gf.Ap_visible ap_visible = (ad_visible_in_gf.Ap_visible)this;
-				ad_visible_in_gf.Ap_visible ap_visible2 = (ad_visible_in_gf.Ap_visible)aD_visible_in_gf;
+				ad_visible_in_gf.Ap_visible ap_visible2 = (ad_visible_in_gf.Ap_visible)other;
 				return ap_visible.Item.Equals(ap_visible2.Item, comp);
 			}
 			// Both values are invisible. That case has no fields, so they are equal.
@@ -658,10 +655,9 @@ public static partial class Tabbles_decl
 			[DebuggerNonUserCode]
 			get
 			{
-				ct_data current = this;
 				int result;
 				// Anything that is not a file is counted as tag 0, the URL case.
-				if (current is ct_data.Cd_file)
+				if (this is ct_data.Cd_file)
 				{
 					result = 1;
 				}

@@ -537,9 +537,8 @@ public abstract partial class atom_key : System.Collections.IStructuralEquatable
       [global::System.Diagnostics.DebuggerNonUserCode]
       get
         {
-        ct_key obj = this;
         int tag;
-        if (obj is CtFile)
+        if (this is CtFile)
           tag = 1;
         else
           tag = 0;

@@ -59,16 +59,15 @@ public static partial class Tabbles_decl {
     public int Tag {
       [DebuggerNonUserCodeAttribute]
       get {
-        Tabbles_decl.file_extension fileExtension = this;
         // Tag values must match the union case numbers on NewFe_file (1) and Fe_folder (0).
         // CompareTo and the hash rely on this order.
-        return fileExtension is Tabbles_decl.file_extension.Fe_file ? 1 : 0;
+        return this is Tabbles_decl.file_extension.Fe_file ? 1 : 0;
       }
     }
 
     [SpecialName]
     internal object __DebugDisplay() {
-      return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<Tabbles_decl.file_extension, string>>((PrintfFormat<FSharpFunc<Tabbles_decl.file_extension, string>, Unit, string, string>) new PrintfFormat<FSharpFunc<Tabbles_decl.file_extension, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);
+      return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<Tabbles_decl.file_extension, string>>(new PrintfFormat<FSharpFunc<Tabbles_decl.file_extension, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);
     }
 
     public int CompareTo(Tabbles_decl.file_extension obj) {
@@ -78,10 +77,8 @@ public static partial class Tabbles_decl {
         return obj == null ? 0 : -1;
       if (obj == null)
         return 1;
-      Tabbles_decl.file_extension fileExtension1 = this;
-      int num1 = fileExtension1 is Tabbles_decl.file_extension.Fe_file ? 1 : 0;
-      Tabbles_decl.file_extension fileExtension2 = obj;
-      int num2 = fileExtension2 is Tabbles_decl.file_extension.Fe_file ? 1 : 0;
+      int num1 = this is Tabbles_decl.file_extension.Fe_file ? 1 : 0;
+      int num2 = obj is Tabbles_decl.file_extension.Fe_file ? 1 : 0;
       // Ordering is by case first: the folder case (0) sorts before any file case (1). Only two
       // file cases are then compared, by ordinal Item, so "B" sorts before "a". A null Item sorts
       // before any string.
@@ -107,21 +104,19 @@ public static partial class Tabbles_decl {
     /// passed.
     /// </summary>
     public int CompareTo(object obj, IComparer comp) {
-      Tabbles_decl.file_extension fileExtension1 = (Tabbles_decl.file_extension) obj;
+      Tabbles_decl.file_extension other = (Tabbles_decl.file_extension) obj;
       if (this == null)
-        return (Tabbles_decl.file_extension) obj == null ? 0 : -1;
-      if ((Tabbles_decl.file_extension) obj == null)
+        return other == null ? 0 : -1;
+      if (other == null)
         return 1;
-      Tabbles_decl.file_extension fileExtension2 = this;
-      int num1 = fileExtension2 is Tabbles_decl.file_extension.Fe_file ? 1 : 0;
-      Tabbles_decl.file_extension fileExtension3 = fileExtension1;
-      int num2 = fileExtension3 is Tabbles_decl.file_extension.Fe_file ? 1 : 0;
+      int num1 = this is Tabbles_decl.file_extension.Fe_file ? 1 : 0;
+      int num2 = other is Tabbles_decl.file_extension.Fe_file ? 1 : 0;
       if (num1 != num2)
         return num1 - num2;
       if (!(this is Tabbles_decl.file_extension.Fe_file))
         return 0;
       Tabbles_decl.file_extension.Fe_file feFile1 = (Tabbles_decl.file_extension.Fe_file) this;
-      Tabbles_decl.file_extension.Fe_file feFile2 = (Tabbles_decl.file_extension.Fe_file) fileExtension1;
+      Tabbles_decl.file_extension.Fe_file feFile2 = (Tabbles_decl.file_extension.Fe_file) other;
       return string.CompareOrdinal(feFile1.Item, feFile2.Item);
     }
 
@@ -141,8 +136,7 @@ public static partial class Tabbles_decl {
       // A file kind's hash is -1640531527 + h + 64, where h is the hash of Item (0 when Item is
       // null) and 64 comes from (1 << 6) + (1 >> 2). The sum wraps on overflow rather than
       // throwing. Equal Items give equal hashes, which keeps this in step with Equals.
-      int n = -1640531527 + (feFile.Item != null ? feFile.Item.GetHashCode() : 0) + ((num << 6) + (num >> 2));
-      return n;
+      return -1640531527 + (feFile.Item != null ? feFile.Item.GetHashCode() : 0) + ((num << 6) + (num >> 2));
     }
 
     public sealed override int GetHashCode() {
@@ -156,17 +150,16 @@ public static partial class Tabbles_decl {
     public bool Equals(object obj, IEqualityComparer comp) {
       if (this == null)
         return obj == null;
-      Tabbles_decl.file_extension fileExtension1 = this;
-      int num1 = fileExtension1 is Tabbles_decl.file_extension.Fe_file ? 1 : 0;
-      Tabbles_decl.file_extension fileExtension2 = obj as Tabbles_decl.file_extension;
-      if (fileExtension2 == null)
+      int num1 = this is Tabbles_decl.file_extension.Fe_file ? 1 : 0;
+      Tabbles_decl.file_extension other = obj as Tabbles_decl.file_extension;
+      if (other == null)
         return false;
-      int num2 = fileExtension2 is Tabbles_decl.file_extension.Fe_file ? 1 : 0;
+      int num2 = other is Tabbles_decl.file_extension.Fe_file ? 1 : 0;
       if (num1 != num2)
         return false;
       if (this is Tabbles_decl.file_extension.Fe_file) {
         Tabbles_decl.file_extension.Fe_file feFile1 = (Tabbles_decl.file_extension.Fe_file) this;
-        Tabbles_decl.file_extension.Fe_file feFile2 = (Tabbles_decl.file_extension.Fe_file) fileExtension2;
+        Tabbles_decl.file_extension.Fe_file feFile2 = (Tabbles_decl.file_extension.Fe_file) other;
         return string.Equals(feFile1.Item, feFile2.Item);
       }
       return true;
@@ -177,10 +170,8 @@ public static partial class Tabbles_decl {
         return obj == null;
       if (obj == null)
         return false;
-      Tabbles_decl.file_extension fileExtension1 = this;
-      int num1 = fileExtension1 is Tabbles_decl.file_extension.Fe_file ? 1 : 0;
-      Tabbles_decl.file_extension fileExtension2 = obj;
-      int num2 = fileExtension2 is Tabbles_decl.file_extension.Fe_file ? 1 : 0;
+      int num1 = this is Tabbles_decl.file_extension.Fe_file ? 1 : 0;
+      int num2 = obj is Tabbles_decl.file_extension.Fe_file ? 1 : 0;
       if (num1 != num2)
         return false;
       if (this is Tabbles_decl.file_extension.Fe_file) {

@@ -81,15 +81,14 @@ public abstract class popupKind : IStructuralEquatable, IComparable, IStructural
 
   [DebuggerBrowsable(DebuggerBrowsableState.Never)][DebuggerNonUserCode]
   public int Tag {[DebuggerNonUserCode]get {
-    popupKind cs = this;
     // Tag sets the sort order: PkNormal (0) comes before PkOneClickTaggingGrouped (1), which comes
     // before PkOneClickTaggingSingle (2). Renumbering the cases changes every comparison and hash.
-    return cs is popupKind.PkOneClickTaggingSingle ? 2 : cs is popupKind._PkOneClickTaggingGrouped ? 1 : 0;
+    return this is popupKind.PkOneClickTaggingSingle ? 2 : this is popupKind._PkOneClickTaggingGrouped ? 1 : 0;
   }}
 
   [SpecialName]
   internal object __DebugDisplay() {
-    return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<popupKind, string>>((PrintfFormat<FSharpFunc<popupKind, string>, Unit, string, string>)new PrintfFormat<FSharpFunc<popupKind, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);}
+    return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<popupKind, string>>(new PrintfFormat<FSharpFunc<popupKind, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);}
 
   public int CompareTo(popupKind obj) {
     if (this != null) {
@@ -116,17 +115,17 @@ public abstract class popupKind : IStructuralEquatable, IComparable, IStructural
     return CompareTo((popupKind)obj);}
 
   public int CompareTo(object obj, IComparer comp) {
-    popupKind cs = (popupKind)obj;
+    popupKind other = (popupKind)obj;
     if (this != null) {
-      if (cs != null) {
-        int tag1 = Tag, tag2 = cs.Tag;
+      if (other != null) {
+        int tag1 = Tag, tag2 = other.Tag;
         if (tag1 == tag2) {
           if (this is popupKind.PkOneClickTaggingSingle) {
-            return ((popupKind.PkOneClickTaggingSingle)this).item.CompareTo(((popupKind.PkOneClickTaggingSingle)cs).item, comp);}
+            return ((popupKind.PkOneClickTaggingSingle)this).item.CompareTo(((popupKind.PkOneClickTaggingSingle)other).item, comp);}
           return 0;}
         return tag1 - tag2;}
       return 1;}
-    return cs != null ? -1 : 0;}
+    return other != null ? -1 : 0;}
 
   public sealed override int GetHashCode() {
     return GetHashCode(LanguagePrimitives.GenericEqualityComparer);}
@@ -151,11 +150,11 @@ public abstract class popupKind : IStructuralEquatable, IComparable, IStructural
   /// </summary>
   public bool Equals(object obj, IEqualityComparer comp) {
     if (this != null) {
-      popupKind cs = obj as popupKind;
-      if (cs != null) {
-        if (Tag == cs.Tag) {
+      popupKind other = obj as popupKind;
+      if (other != null) {
+        if (Tag == other.Tag) {
           if (this is popupKind.PkOneClickTaggingSingle) {
-            return ((popupKind.PkOneClickTaggingSingle)this).item.Equals(((popupKind.PkOneClickTaggingSingle)cs).item, comp);}
+            return ((popupKind.PkOneClickTaggingSingle)this).item.Equals(((popupKind.PkOneClickTaggingSingle)other).item, comp);}
           return true;}
         return false;}
       return false;}
@@ -289,7 +288,7 @@ public partial class atom_set_key : IStructuralEquatable, IComparable, IStructur
 
   [SpecialName]
   internal object __DebugDisplay() {
-    return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<atom_set_key, string>>((PrintfFormat<FSharpFunc<atom_set_key, string>, Unit, string, string>)new PrintfFormat<FSharpFunc<atom_set_key, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);}
+    return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<atom_set_key, string>>(new PrintfFormat<FSharpFunc<atom_set_key, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);}
 
   [DebuggerBrowsable(DebuggerBrowsableState.Never)][DebuggerNonUserCode]
   public int Tag {[DebuggerNonUserCode]get {
