@@ -263,26 +263,25 @@ public static partial class Tabbles_decl {
                     int num2 = obj._tag;
                     if (num == num2) {
                         if (this.Tag == 2) {
-                            global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel _Wctpti_file_panel = (global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel)this;
-                            global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel wctpti_file_panel = (global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel)obj;
+                            global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel thisPanel = (global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel)this;
+                            global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel otherPanel = (global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel)obj;
                             global::System.Collections.IComparer genericComparer = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                            global::System.Tuple<int, global::Tabbles_decl.ct_key> item = _Wctpti_file_panel.Item;
-                            global::System.Tuple<int, global::Tabbles_decl.ct_key> item2 = wctpti_file_panel.Item;
-                            int item3 = item.Item1;
-                            global::Tabbles_decl.ct_key item4 = item.Item2;
-                            int item5 = item2.Item1;
-                            global::Tabbles_decl.ct_key item6 = item2.Item2;
+                            global::System.Tuple<int, global::Tabbles_decl.ct_key> item = thisPanel.Item;
+                            global::System.Tuple<int, global::Tabbles_decl.ct_key> item2 = otherPanel.Item;
+                            int thisIndex = item.Item1;
+                            global::Tabbles_decl.ct_key thisKey = item.Item2;
+                            int otherIndex = item2.Item1;
+                            global::Tabbles_decl.ct_key otherKey = item2.Item2;
                             // Three-way compare of the ints rather than subtraction, so large
                             // values of opposite sign cannot overflow and flip the result.
-                            int num3 = (item3 < item5) ? -1 : ((item3 > item5) ? 1 : 0);
-                            int num4 = num3;
-                            if (num4 != 0) {
-                                return num4;
+                            int num3 = (thisIndex < otherIndex) ? -1 : ((thisIndex > otherIndex) ? 1 : 0);
+                            if (num3 != 0) {
+                                return num3;
                             }
                             // Ties on the int fall through to the ct_key's own structural
                             // comparison, using F#'s generic comparer because the parameterless
                             // CompareTo has no comparer of its own.
-                            return ((global::System.Collections.IStructuralComparable)item4).CompareTo(item6, genericComparer);
+                            return ((global::System.Collections.IStructuralComparable)thisKey).CompareTo(otherKey, genericComparer);
                         }
                         // Every case except the file panel holds no data, so two values with the
                         // same tag are always equal.
@@ -309,37 +308,36 @@ public static partial class Tabbles_decl {
         public int CompareTo(object obj, global::System.Collections.IComparer comp) {
             // The cast runs before any null test, so a wrong type throws here, while a null obj
             // passes through and sorts before this value.
-            global::Tabbles_decl.what_canvas_to_put_tabble_into what_canvas_to_put_tabble_into = (global::Tabbles_decl.what_canvas_to_put_tabble_into)obj;
+            global::Tabbles_decl.what_canvas_to_put_tabble_into other = (global::Tabbles_decl.what_canvas_to_put_tabble_into)obj;
             if (this != null) {
-                if ((global::Tabbles_decl.what_canvas_to_put_tabble_into)obj != null) {
+                if (other != null) {
                     int num = this._tag;
-                    int num2 = what_canvas_to_put_tabble_into._tag;
+                    int num2 = other._tag;
                     if (num == num2) {
                         if (this.Tag == 2) {
-                            global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel _Wctpti_file_panel = (global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel)this;
-                            global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel wctpti_file_panel = (global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel)what_canvas_to_put_tabble_into;
-                            global::System.Tuple<int, global::Tabbles_decl.ct_key> item = _Wctpti_file_panel.Item;
-                            global::System.Tuple<int, global::Tabbles_decl.ct_key> item2 = wctpti_file_panel.Item;
-                            int item3 = item.Item1;
-                            global::Tabbles_decl.ct_key item4 = item.Item2;
-                            int item5 = item2.Item1;
-                            global::Tabbles_decl.ct_key item6 = item2.Item2;
-                            int num3 = (item3 < item5) ? -1 : ((item3 > item5) ? 1 : 0);
-                            int num4 = num3;
-                            if (num4 != 0) {
-                                return num4;
+                            global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel thisPanel = (global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel)this;
+                            global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel otherPanel = (global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel)other;
+                            global::System.Tuple<int, global::Tabbles_decl.ct_key> item = thisPanel.Item;
+                            global::System.Tuple<int, global::Tabbles_decl.ct_key> item2 = otherPanel.Item;
+                            int thisIndex = item.Item1;
+                            global::Tabbles_decl.ct_key thisKey = item.Item2;
+                            int otherIndex = item2.Item1;
+                            global::Tabbles_decl.ct_key otherKey = item2.Item2;
+                            int num3 = (thisIndex < otherIndex) ? -1 : ((thisIndex > otherIndex) ? 1 : 0);
+                            if (num3 != 0) {
+                                return num3;
                             }
                             // Same as the parameterless CompareTo, except the caller's comparer is
                             // passed down to the ct_key, so a custom comparer affects only the key
                             // and not the int.
-                            return ((global::System.Collections.IStructuralComparable)item4).CompareTo(item6, comp);
+                            return ((global::System.Collections.IStructuralComparable)thisKey).CompareTo(otherKey, comp);
                         }
                         return 0;
                     }
                     return num - num2;
                 }
                 return 1;
-            } else if ((global::Tabbles_decl.what_canvas_to_put_tabble_into)obj != null) {
+            } else if (other != null) {
                 return -1;
             }
             return 0;
@@ -362,8 +360,8 @@ public static partial class Tabbles_decl {
                 case 2:
                     {
                         num = 2;
-                        global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel _Wctpti_file_panel = (global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel)this;
-                        global::System.Tuple<int, global::Tabbles_decl.ct_key> tuple = _Wctpti_file_panel.Item;
+                        global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel thisPanel = (global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel)this;
+                        global::System.Tuple<int, global::Tabbles_decl.ct_key> tuple = thisPanel.Item;
                         int item = tuple.Item1;
                         global::Tabbles_decl.ct_key item2 = tuple.Item2;
                         // Mixes the tag (2) and the (int, ct_key) pair into one hash: the int is
@@ -404,16 +402,16 @@ public static partial class Tabbles_decl {
         /// </summary>
         public bool Equals(object obj, global::System.Collections.IEqualityComparer comp) {
             if (this != null) {
-                global::Tabbles_decl.what_canvas_to_put_tabble_into what_canvas_to_put_tabble_into = obj as global::Tabbles_decl.what_canvas_to_put_tabble_into;
-                if (what_canvas_to_put_tabble_into != null) {
+                global::Tabbles_decl.what_canvas_to_put_tabble_into other = obj as global::Tabbles_decl.what_canvas_to_put_tabble_into;
+                if (other != null) {
                     int num = this._tag;
-                    int num2 = what_canvas_to_put_tabble_into._tag;
+                    int num2 = other._tag;
                     if (num == num2) {
                         if (this.Tag == 2) {
-                            global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel _Wctpti_file_panel = (global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel)this;
-                            global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel wctpti_file_panel = (global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel)what_canvas_to_put_tabble_into;
-                            global::System.Tuple<int, global::Tabbles_decl.ct_key> item = _Wctpti_file_panel.Item;
-                            global::System.Tuple<int, global::Tabbles_decl.ct_key> item2 = wctpti_file_panel.Item;
+                            global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel thisPanel = (global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel)this;
+                            global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel otherPanel = (global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel)other;
+                            global::System.Tuple<int, global::Tabbles_decl.ct_key> item = thisPanel.Item;
+                            global::System.Tuple<int, global::Tabbles_decl.ct_key> item2 = otherPanel.Item;
                             if (item.Item1 == item2.Item1) {
                                 // The ct_key is compared only when the ints match, so a cheap int
                                 // mismatch avoids the structural call.
@@ -441,14 +439,14 @@ public static partial class Tabbles_decl {
                     int num2 = obj._tag;
                     if (num == num2) {
                         if (this.Tag == 2) {
-                            global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel _Wctpti_file_panel = (global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel)this;
-                            global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel x = (global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel)obj;
-                            global::System.Tuple<int, global::Tabbles_decl.ct_key> item = _Wctpti_file_panel.Item;
-                            global::System.Tuple<int, global::Tabbles_decl.ct_key> by = x.Item;
+                            global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel thisPanel = (global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel)this;
+                            global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel otherPanel = (global::Tabbles_decl.what_canvas_to_put_tabble_into.Wctpti_file_panel)obj;
+                            global::System.Tuple<int, global::Tabbles_decl.ct_key> item = thisPanel.Item;
+                            global::System.Tuple<int, global::Tabbles_decl.ct_key> item2 = otherPanel.Item;
                             // Compares the tuple with F#'s ER semantics, in which NaN equals NaN,
                             // so Equals stays consistent with the hash for use as a dictionary
                             // key.
-                            return global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<global::System.Tuple<int, global::Tabbles_decl.ct_key>>(item, by);
+                            return global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<global::System.Tuple<int, global::Tabbles_decl.ct_key>>(item, item2);
                         }
                         return true;
                     }
@@ -463,9 +461,9 @@ public static partial class Tabbles_decl {
             // Anything that is not this type, including null, is unequal. Because of this,
             // a.Equals(null) returns false even though the typed overload can return true when
             // both sides are null.
-            global::Tabbles_decl.what_canvas_to_put_tabble_into what_canvas_to_put_tabble_into = obj as global::Tabbles_decl.what_canvas_to_put_tabble_into;
-            if (what_canvas_to_put_tabble_into != null) {
-                return this.Equals(what_canvas_to_put_tabble_into);
+            global::Tabbles_decl.what_canvas_to_put_tabble_into other = obj as global::Tabbles_decl.what_canvas_to_put_tabble_into;
+            if (other != null) {
+                return this.Equals(other);
             }
             return false;
         }
