@@ -258,15 +258,15 @@ public static partial class Tabbles_decl {
     public int CompareTo(object obj, IComparer comp) {
       // The comparer argument is not used. A non-null argument of another type makes the cast
       // throw.
-      Tabbles_decl.atom_set_key atomSetKey1 = (Tabbles_decl.atom_set_key) obj;
+      Tabbles_decl.atom_set_key other = (Tabbles_decl.atom_set_key) obj;
       if (this == null)
-        return (Tabbles_decl.atom_set_key) obj == null ? 0 : -1;
-      if ((Tabbles_decl.atom_set_key) obj == null)
+        return other == null ? 0 : -1;
+      if (other == null)
         return 1;
       // Keys of different cases order by their _tag number: label (0), then folder (1), then the
       // rest. Within the label case or the folder case, Items compare ordinally.
       int num1 = this._tag;
-      int num2 = atomSetKey1._tag;
+      int num2 = other._tag;
       if (num1 != num2)
         return num1 - num2;
       // The data-less cases (2 and up) have nothing more to compare, so two keys with the same tag
@@ -274,11 +274,11 @@ public static partial class Tabbles_decl {
       switch (this.Tag) {
         case 0:
           Tabbles_decl.atom_set_key.Ask_label askLabel1 = (Tabbles_decl.atom_set_key.Ask_label) this;
-          Tabbles_decl.atom_set_key.Ask_label askLabel2 = (Tabbles_decl.atom_set_key.Ask_label) atomSetKey1;
+          Tabbles_decl.atom_set_key.Ask_label askLabel2 = (Tabbles_decl.atom_set_key.Ask_label) other;
           return string.CompareOrdinal(askLabel1.Item, askLabel2.Item);
         case 1:
           Tabbles_decl.atom_set_key.Ask_folder askFolder1 = (Tabbles_decl.atom_set_key.Ask_folder) this;
-          Tabbles_decl.atom_set_key.Ask_folder askFolder2 = (Tabbles_decl.atom_set_key.Ask_folder) atomSetKey1;
+          Tabbles_decl.atom_set_key.Ask_folder askFolder2 = (Tabbles_decl.atom_set_key.Ask_folder) other;
           return string.CompareOrdinal(askFolder1.Item, askFolder2.Item);
         default:
           return 0;
@@ -297,16 +297,14 @@ public static partial class Tabbles_decl {
                   // The label hash adds nothing for the case, since num is 0 here and (0 << 6) +
                   // (0 >> 2) is 0. A label and a folder with the same text still differ by 64 in
                   // hash, and Equals also tells them apart by _tag.
-                  int n1 = -1640531527 + (!(askLabel.Item == null) ? askLabel.Item.GetHashCode() : 0) + ((num << 6) + (num >> 2));
-                  return n1;
+                  return -1640531527 + (!(askLabel.Item == null) ? askLabel.Item.GetHashCode() : 0) + ((num << 6) + (num >> 2));
               case 1:
                   Tabbles_decl.atom_set_key.Ask_folder askFolder = (Tabbles_decl.atom_set_key.Ask_folder)this;
                   num = 1;
                   // The folder case adds 64, the same shift as Fe_file. Only hashes within one
                   // type are compared with each other, so the overlap with Fe_file does not
                   // matter.
-                  int n2 = -1640531527 + (!(askFolder.Item == null) ? askFolder.Item.GetHashCode() : 0) + ((num << 6) + (num >> 2));
-                  return n2;
+                  return -1640531527 + (!(askFolder.Item == null) ? askFolder.Item.GetHashCode() : 0) + ((num << 6) + (num >> 2));
               // Cases 2 and 3 and the default carry no data, so each returns its tag number. That
               // gives every instance of such a case the same hash, which matches Equals treating
               // any two of them as equal.

@@ -66,19 +66,19 @@ public static partial class Tabbles_decl
 
         public int CompareTo(object obj, global::System.Collections.IComparer comp)
         {
-            var tmp = (url_key2)obj;
+            var other = (url_key2)obj;
             if (this != null)
             {
-                if ((url_key2)obj != null)
+                if (other != null)
                 {
-                    var num = string.CompareOrdinal(this.url, tmp.url);
+                    var num = string.CompareOrdinal(this.url, other.url);
                     return num < 0 ? num : (num > 0 
                             ? num 
-                            : string.CompareOrdinal(this.name, tmp.name));
+                            : string.CompareOrdinal(this.name, other.name));
                 }
                 return 1;
             }
-            if ((url_key2)obj != null)
+            if (other != null)
             {
                 return -1;
             }
@@ -108,10 +108,10 @@ public static partial class Tabbles_decl
         {
             if (this != null)
             {
-                var url_key = obj as url_key2;
+                var other = obj as url_key2;
                 // String == is ordinal and null-safe, matching the ordinal ordering above, so keys
                 // that compare as 0 are also equal.
-                return url_key != null && url_key.url == this.url && url_key.name == this.name;
+                return other != null && other.url == this.url && other.name == this.name;
             }
             return (object)obj == null;
         }
@@ -129,9 +129,9 @@ public static partial class Tabbles_decl
         /// </summary>
         public sealed override bool Equals(object obj)
         {
-            var url_key = obj as url_key2;
-            return url_key != null
-                ? Equals(url_key)
+            var other = obj as url_key2;
+            return other != null
+                ? Equals(other)
                 : false;
         }
     }
