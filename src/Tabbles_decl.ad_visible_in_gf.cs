@@ -181,7 +181,7 @@ public static partial class Tabbles_decl
 				return obj == null;
 			}
 			// This uses F# ER equality semantics for the name, not a caller-supplied comparer.
-			return !(obj == null) && string.Equals(this.categoryColor, obj.categoryColor) && LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpOption<string>>(this.categoryName, obj.categoryName);
+			return obj != null && string.Equals(this.categoryColor, obj.categoryColor) && LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpOption<string>>(this.categoryName, obj.categoryName);
 		}
 
 		public sealed override bool Equals(object obj)
@@ -268,9 +268,9 @@ public static partial class Tabbles_decl
 			{
 				return obj == null;
 			}
-			PlacedPosition apv = obj as PlacedPosition;
+			PlacedPosition other = obj as PlacedPosition;
 			// All three fields must match. The points are compared through the supplied comparer.
-			return !(apv == null) && (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Point>(comp, this.spatialPos, apv.spatialPos) && (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Point>(comp, this.pos, apv.pos) && this.placed == apv.placed));
+			return other != null && (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Point>(comp, this.spatialPos, other.spatialPos) && (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Point>(comp, this.pos, other.pos) && this.placed == other.placed));
 		}
 	}
 
@@ -599,10 +599,10 @@ public static partial class Tabbles_decl
 			{
 				return obj == null;
 			}
-			file_data file_data = obj as file_data;
+			file_data other = obj as file_data;
 			// The usage count is checked first, as a plain integer compare, before the option,
 			// list and union comparisons.
-			return !(file_data == null) && this.usageCount == file_data.usageCount && (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<DateTime>>(comp, this.lastUsageTime, file_data.lastUsageTime) && (this.tabbles.Equals(file_data.tabbles, comp) && (this.position.Equals(file_data.position, comp) && LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<DateTime>>(comp, this.latestTabbleAdded, file_data.latestTabbleAdded))));
+			return other != null && this.usageCount == other.usageCount && (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<DateTime>>(comp, this.lastUsageTime, other.lastUsageTime) && (this.tabbles.Equals(other.tabbles, comp) && (this.position.Equals(other.position, comp) && LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<DateTime>>(comp, this.latestTabbleAdded, other.latestTabbleAdded))));
 		}
 	}
 

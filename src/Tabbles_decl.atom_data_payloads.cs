@@ -19,27 +19,27 @@ public static partial class Tabbles_decl
         {
             if (this != null)
             {
-                AddedEntry c = obj as AddedEntry;
-                if (c != null)
+                AddedEntry other = obj as AddedEntry;
+                if (other != null)
                 {
-                    if (commonData.Equals(c.commonData, comp))
+                    if (commonData.Equals(other.commonData, comp))
                     {
                         // Optional values go through F# generic equality with the same comparer.
                         // Two absent values compare equal, and a present value never equals an
                         // absent one.
-                        if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, lastAddedToFile, c.lastAddedToFile))
+                        if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, lastAddedToFile, other.lastAddedToFile))
                         {
-                            if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, lastUsedInCombo, c.lastUsedInCombo))
-                                return keys.Equals(c.keys, comp)
-                                    && category == c.category
-                                    && position.Equals(c.position, comp);
+                            if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, lastUsedInCombo, other.lastUsedInCombo))
+                                return keys.Equals(other.keys, comp)
+                                    && category == other.category
+                                    && position.Equals(other.position, comp);
                         }
                     }
                 }
 
                 return false;
             }
-            return !(obj != null);
+            return obj == null;
         }
     }
 
@@ -123,22 +123,22 @@ public static partial class Tabbles_decl
         {
             if (this != null)
             {
-                ExtensionAd c = obj as ExtensionAd;
-                if (c != null)
+                ExtensionAd other = obj as ExtensionAd;
+                if (other != null)
                 {
-                    if (data.Equals(c.data, comp))
+                    if (data.Equals(other.data, comp))
                     {
-                        if (category == c.category)
+                        if (category == other.category)
                         {
-                            if (position.Equals(c.position, comp))
-                                return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, lastUsedInCombo, c.lastUsedInCombo);
+                            if (position.Equals(other.position, comp))
+                                return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, lastUsedInCombo, other.lastUsedInCombo);
                         }
                     }
                 }
 
                 return false;
             }
-            return !(obj != null);
+            return obj == null;
         }
     }
 
@@ -209,17 +209,17 @@ public static partial class Tabbles_decl
         {
             if (this != null)
             {
-                UsedAd c = obj as UsedAd;
-                if (c != null)
+                UsedAd other = obj as UsedAd;
+                if (other != null)
                 {
-                    if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, lastUsage, c.lastUsage))
+                    if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, lastUsage, other.lastUsage))
                     {
-                        if (usageCount == c.usageCount)
+                        if (usageCount == other.usageCount)
                         {
-                            if (position.Equals(c.position, comp))
+                            if (position.Equals(other.position, comp))
                             {
-                                if (category == c.category)
-                                    return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, lastUsedInCombo, c.lastUsedInCombo);
+                                if (category == other.category)
+                                    return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, lastUsedInCombo, other.lastUsedInCombo);
                             }
                         }
                     }
@@ -227,7 +227,7 @@ public static partial class Tabbles_decl
 
                 return false;
             }
-            return !(obj != null);
+            return obj == null;
         }
     }
 
@@ -300,17 +300,17 @@ public static partial class Tabbles_decl
         {
             if (this != null)
             {
-                UrlAd c = obj as UrlAd;
-                if (c != null)
+                UrlAd other = obj as UrlAd;
+                if (other != null)
                 {
-                    if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, lastUsedInCombo, c.lastUsedInCombo))
+                    if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, lastUsedInCombo, other.lastUsedInCombo))
                     {
-                        if (position.Equals(c.position, comp))
+                        if (position.Equals(other.position, comp))
                         {
-                            if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, lastUsage, c.lastUsage))
+                            if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, lastUsage, other.lastUsage))
                             {
-                                if (usageCount == c.usageCount)
-                                    return category == c.category;
+                                if (usageCount == other.usageCount)
+                                    return category == other.category;
                             }
                         }
                     }
@@ -318,7 +318,7 @@ public static partial class Tabbles_decl
 
                 return false;
             }
-            return !(obj != null);
+            return obj == null;
         }
     }
 
@@ -403,21 +403,21 @@ public static partial class Tabbles_decl
         {
             if (this != null)
             {
-                FolderAd c = obj as FolderAd;
-                if (c != null)
+                FolderAd other = obj as FolderAd;
+                if (other != null)
                 {
-                    if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, lastUsedInCombo, c.lastUsedInCombo))
+                    if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, lastUsedInCombo, other.lastUsedInCombo))
                     {
-                        if (position.Equals(c.position, comp))
+                        if (position.Equals(other.position, comp))
                         {
-                            if (data.Equals(c.data, comp))
+                            if (data.Equals(other.data, comp))
                             {
                                 // The comparison is ordinal and case-sensitive, so two paths that
                                 // differ only in letter case make different records.
-                                if (string.Equals(watchedDir, c.watchedDir))
+                                if (string.Equals(watchedDir, other.watchedDir))
                                 {
-                                    if (category == c.category)
-                                        return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, drawingBrushXaml, c.drawingBrushXaml);
+                                    if (category == other.category)
+                                        return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, drawingBrushXaml, other.drawingBrushXaml);
                                 }
                             }
                         }
@@ -426,7 +426,7 @@ public static partial class Tabbles_decl
 
                 return false;
             }
-            return !(obj != null);
+            return obj == null;
         }
     }
 

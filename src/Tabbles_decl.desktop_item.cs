@@ -64,7 +64,7 @@ public static partial class Tabbles_decl {
     /// </summary>
     public int CompareTo(arrange_mode_quick_dialog obj) {
       if (this == null)
-        return !(obj == null) ? -1 : 0;
+        return obj != null ? -1 : 0;
       if (obj == null)
         return 1;
       int num1 = this.Tag;
@@ -83,7 +83,7 @@ public static partial class Tabbles_decl {
     public int CompareTo(object obj, IComparer comp) {
       arrange_mode_quick_dialog mode = (arrange_mode_quick_dialog) obj;
       if (this == null)
-        return !(mode == null) ? -1 : 0;
+        return mode != null ? -1 : 0;
       if (mode == null)
         return 1;
       int num1 = this.Tag;
@@ -296,7 +296,7 @@ public static partial class Tabbles_decl {
     /// </summary>
     public int CompareTo(desktop_item obj) {
       if (this == null)
-        return !(obj == null) ? -1 : 0;
+        return obj != null ? -1 : 0;
       // A null argument sorts before any item, so a non-null item compares as greater.
       if (obj == null)
         return 1;
@@ -323,7 +323,7 @@ public static partial class Tabbles_decl {
     public int CompareTo(object obj, IComparer comp) {
       desktop_item desktopItem = (desktop_item) obj;
       if (this == null)
-        return !(desktopItem == null) ? -1 : 0;
+        return desktopItem != null ? -1 : 0;
       if (desktopItem == null)
         return 1;
       int num1 = this is ContainerItem ? 1 : 0;

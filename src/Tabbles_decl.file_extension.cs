@@ -297,14 +297,14 @@ public static partial class Tabbles_decl {
                   // The label hash adds nothing for the case, since num is 0 here and (0 << 6) +
                   // (0 >> 2) is 0. A label and a folder with the same text still differ by 64 in
                   // hash, and Equals also tells them apart by _tag.
-                  return -1640531527 + (!(askLabel.Item == null) ? askLabel.Item.GetHashCode() : 0) + ((num << 6) + (num >> 2));
+                  return -1640531527 + (askLabel.Item != null ? askLabel.Item.GetHashCode() : 0) + ((num << 6) + (num >> 2));
               case 1:
                   Tabbles_decl.atom_set_key.Ask_folder askFolder = (Tabbles_decl.atom_set_key.Ask_folder)this;
                   num = 1;
                   // The folder case adds 64, the same shift as Fe_file. Only hashes within one
                   // type are compared with each other, so the overlap with Fe_file does not
                   // matter.
-                  return -1640531527 + (!(askFolder.Item == null) ? askFolder.Item.GetHashCode() : 0) + ((num << 6) + (num >> 2));
+                  return -1640531527 + (askFolder.Item != null ? askFolder.Item.GetHashCode() : 0) + ((num << 6) + (num >> 2));
               // Cases 2 and 3 and the default carry no data, so each returns its tag number. That
               // gives every instance of such a case the same hash, which matches Equals treating
               // any two of them as equal.

@@ -582,7 +582,7 @@ public static partial class Tabbles_decl
 					return false;
 			}
 			else
-				return !(obj != null);
+				return obj == null;
 		}
 		public bool Equals(Tabbles_decl.CatalogItem obj) {
 			if (this != null) {
@@ -605,7 +605,7 @@ public static partial class Tabbles_decl
 					return false;
 			}
 			else
-				return !(obj != null);
+				return obj == null;
 		}
 		/// <summary>
 		/// A null argument, or one that is not a CatalogItem, gives false without calling the typed
