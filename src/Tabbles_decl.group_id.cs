@@ -254,17 +254,15 @@ public static partial class Tabbles_decl
         return -(obj == null ? 0 : 1);
       if (obj == null)
         return 1;
-      group_id group1 = this;
-      group_id group2 = obj;
       // Cases are ranked by tag before any payload is looked at: Gi_color (0) < Gi_first_letter
       // (1) < Gi_color_name (2). The rank of obj is worked out first, then the rank of this.
-      int num1 = group2 is group_id.Gi_color_name ? 2 : group2 is group_id.Gi_first_letter ? 1 : 0;
-      int num2 = group1 is group_id.Gi_color_name ? 2 : group1 is group_id.Gi_first_letter ? 1 : 0;
+      int num1 = obj is group_id.Gi_color_name ? 2 : obj is group_id.Gi_first_letter ? 1 : 0;
+      int num2 = this is group_id.Gi_color_name ? 2 : this is group_id.Gi_first_letter ? 1 : 0;
       // When the tags differ the result is this tag minus obj tag, so it is always between -2 and
       // 2. For example, a Gi_first_letter compared with a Gi_color gives 1 - 0 = 1.
       if (num2 == num1)
       {
-        if (group1 is group_id.Gi_color)
+        if (this is group_id.Gi_color)
         {
           group_id.Gi_color gIColor1 = (group_id.Gi_color) this;
           group_id.Gi_color gIColor2 = (group_id.Gi_color) obj;
@@ -272,13 +270,13 @@ public static partial class Tabbles_decl
           // values are then ordered by their int.
           return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<int>>(LanguagePrimitives.GenericComparer, gIColor1.Item, gIColor2.Item);
         }
-        else if (group1 is group_id.Gi_first_letter)
+        else if (this is group_id.Gi_first_letter)
         {
           group_id.Gi_first_letter gIFirstLetter1 = (group_id.Gi_first_letter) this;
           group_id.Gi_first_letter gIFirstLetter2 = (group_id.Gi_first_letter) obj;
           return gIFirstLetter1.Item.CompareTo(gIFirstLetter2.Item, LanguagePrimitives.GenericComparer);
         }
-        else if (group1 is group_id.Gi_color_name)
+        else if (this is group_id.Gi_color_name)
         {
           group_id.Gi_color_name gIColorName1 = (group_id.Gi_color_name) this;
           group_id.Gi_color_name gIColorName2 = (group_id.Gi_color_name) obj;
@@ -304,37 +302,36 @@ public static partial class Tabbles_decl
         return -(obj == null ? 0 : 1);
       if (obj == null)
         return 1;
-      group_id group1 = this;
       // Because of the "as", an object that is not a group_id is treated like null, and this
       // returns 1 for it. The one-argument CompareTo throws instead.
-      group_id group2 = obj as group_id;
-      if (group1 != null)
+      group_id other = obj as group_id;
+      if (this != null)
       {
-        if (group2 != null)
+        if (other != null)
         {
-          int num1 = group1 is group_id.Gi_color_name ? 2 : group1 is group_id.Gi_first_letter ? 1 : 0;
-        int num2 = group2 is group_id.Gi_color_name ? 2 : group2 is group_id.Gi_first_letter ? 1 : 0;
+          int num1 = this is group_id.Gi_color_name ? 2 : this is group_id.Gi_first_letter ? 1 : 0;
+        int num2 = other is group_id.Gi_color_name ? 2 : other is group_id.Gi_first_letter ? 1 : 0;
           if (num1 == num2)
           {
-            if (group1 is group_id.Gi_color)
+            if (this is group_id.Gi_color)
             {
-              group_id.Gi_color gIColor1 = (group_id.Gi_color) group1;
-              group_id.Gi_color gIColor2 = (group_id.Gi_color) group2;
+              group_id.Gi_color gIColor1 = (group_id.Gi_color) this;
+              group_id.Gi_color gIColor2 = (group_id.Gi_color) other;
               // The caller's comparer is passed into the payload comparison, so a structural
               // comparer reaches the nested values. The one-argument CompareTo always uses
               // GenericComparer.
               return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<int>>(comp, gIColor1.Item, gIColor2.Item);
             }
-            else if (group1 is group_id.Gi_first_letter)
+            else if (this is group_id.Gi_first_letter)
             {
-              group_id.Gi_first_letter gIFirstLetter1 = (group_id.Gi_first_letter) group1;
-              group_id.Gi_first_letter gIFirstLetter2 = (group_id.Gi_first_letter) group2;
+              group_id.Gi_first_letter gIFirstLetter1 = (group_id.Gi_first_letter) this;
+              group_id.Gi_first_letter gIFirstLetter2 = (group_id.Gi_first_letter) other;
               return gIFirstLetter1.Item.CompareTo(gIFirstLetter2.Item, comp);
             }
-            else if (group1 is group_id.Gi_color_name)
+            else if (this is group_id.Gi_color_name)
             {
-              group_id.Gi_color_name gIColorName1 = (group_id.Gi_color_name) group1;
-              group_id.Gi_color_name gIColorName2 = (group_id.Gi_color_name) group2;
+              group_id.Gi_color_name gIColorName1 = (group_id.Gi_color_name) this;
+              group_id.Gi_color_name gIColorName2 = (group_id.Gi_color_name) other;
               return gIColorName1.Item.CompareTo(gIColorName2.Item, comp);
             }
             else
@@ -347,35 +344,34 @@ public static partial class Tabbles_decl
           return 1;
       }
       else
-        return -(group2 == null ? 0 : 1);
+        return -(other == null ? 0 : 1);
     }
     #endregion
 
     #region Structural Equality implementation
     public int GetHashCode(IEqualityComparer comp)
     {
-    group_id group1 = this;
-      if (group1 == null)
+      if (this == null)
         return 0;
       int num1 = 0;
-      if (group1 is group_id.Gi_color)
+      if (this is group_id.Gi_color)
       {
-        group_id.Gi_color gIColor = (group_id.Gi_color) group1;
+        group_id.Gi_color gIColor = (group_id.Gi_color) this;
         num1 = 0;
         // The tag is mixed in as (tag << 6) + (tag >> 2), which adds 0, 64 or 128 for tags 0, 1
         // and 2. Equal payloads in different cases therefore hash differently. The sum can go past
         // the int range. It wraps only because C# arithmetic is unchecked by default.
         return -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<int>>(comp, gIColor.Item) + ((num1 << 6) + (num1 >> 2)));
       }
-      else if (group1 is group_id.Gi_first_letter)
+      else if (this is group_id.Gi_first_letter)
       {
-        group_id.Gi_first_letter gIFirstLetter = (group_id.Gi_first_letter) group1;
+        group_id.Gi_first_letter gIFirstLetter = (group_id.Gi_first_letter) this;
         num1 = 1;
         return -1640531527 + (gIFirstLetter.Item.GetHashCode(comp) + ((num1 << 6) + (num1 >> 2)));
       }
-      else if (group1 is group_id.Gi_color_name)
+      else if (this is group_id.Gi_color_name)
       {
-        group_id.Gi_color_name gIColorName = (group_id.Gi_color_name) group1;
+        group_id.Gi_color_name gIColorName = (group_id.Gi_color_name) this;
         num1 = 2;
         return -1640531527 + (gIColorName.Item.GetHashCode(comp) + ((num1 << 6) + (num1 >> 2)));
       }
@@ -401,35 +397,34 @@ public static partial class Tabbles_decl
         return true;
       else
       {
-        group_id group1 = this;
-        group_id group2 = obj as group_id;
-        if (group2 == null)
+        group_id other = obj as group_id;
+        if (other == null)
           return false;
-        else if (group1 == obj)
+        else if (this == obj)
           return true;
         else
         {
-          int num1 = group1 is group_id.Gi_color_name ? 2 : group1 is group_id.Gi_first_letter ? 1 : 0;
-          int num2 = group2 is group_id.Gi_color_name ? 2 : group2 is group_id.Gi_first_letter ? 1 : 0;
+          int num1 = this is group_id.Gi_color_name ? 2 : this is group_id.Gi_first_letter ? 1 : 0;
+          int num2 = other is group_id.Gi_color_name ? 2 : other is group_id.Gi_first_letter ? 1 : 0;
           // Values of different cases are never equal, even when their payloads would match.
           if (num1 == num2)
           {
-            if (group1 is group_id.Gi_color)
+            if (this is group_id.Gi_color)
             {
-              group_id.Gi_color gIColor1 = (group_id.Gi_color) group1;
-              group_id.Gi_color gIColor2 = (group_id.Gi_color) group2;
+              group_id.Gi_color gIColor1 = (group_id.Gi_color) this;
+              group_id.Gi_color gIColor2 = (group_id.Gi_color) other;
               return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<int>>(comp, gIColor1.Item, gIColor2.Item);
             }
-            else if (group1 is group_id.Gi_first_letter)
+            else if (this is group_id.Gi_first_letter)
             {
-              group_id.Gi_first_letter gIFirstLetter1 = (group_id.Gi_first_letter) group1;
-              group_id.Gi_first_letter gIFirstLetter2 = (group_id.Gi_first_letter) group2;
+              group_id.Gi_first_letter gIFirstLetter1 = (group_id.Gi_first_letter) this;
+              group_id.Gi_first_letter gIFirstLetter2 = (group_id.Gi_first_letter) other;
               return gIFirstLetter1.Item.Equals(gIFirstLetter2.Item, comp);
             }
-            else if (group1 is group_id.Gi_color_name)
+            else if (this is group_id.Gi_color_name)
             {
-              group_id.Gi_color_name gIColorName1 = (group_id.Gi_color_name) group1;
-              group_id.Gi_color_name gIColorName2 = (group_id.Gi_color_name) group2;
+              group_id.Gi_color_name gIColorName1 = (group_id.Gi_color_name) this;
+              group_id.Gi_color_name gIColorName2 = (group_id.Gi_color_name) other;
               return gIColorName1.Item.Equals(gIColorName2.Item, comp);
             }
             else
@@ -449,35 +444,33 @@ public static partial class Tabbles_decl
         return true;
       else
       {
-        group_id group1 = this;
         if (obj == null)
           return false;
-        else if (group1 == obj)
+        else if (this == obj)
           return true;
         else
         {
-          int num1 = group1 is group_id.Gi_color_name ? 2 : group1 is group_id.Gi_first_letter ? 1 : 0;
-          group_id group2 = obj;
-        int num2 = group2 is group_id.Gi_color_name ? 2 : group2 is group_id.Gi_first_letter ? 1 : 0;
+          int num1 = this is group_id.Gi_color_name ? 2 : this is group_id.Gi_first_letter ? 1 : 0;
+        int num2 = obj is group_id.Gi_color_name ? 2 : obj is group_id.Gi_first_letter ? 1 : 0;
           if (num1 == num2)
           {
-            if (group1 is group_id.Gi_color)
+            if (this is group_id.Gi_color)
             {
-              group_id.Gi_color gIColor1 = (group_id.Gi_color) group1;
+              group_id.Gi_color gIColor1 = (group_id.Gi_color) this;
               group_id.Gi_color gIColor2 = (group_id.Gi_color) obj;
               // For an int option the ER equality gives the same result as the comparer-based path
               // above.
               return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpOption<int>>(gIColor1.Item, gIColor2.Item);
             }
-            else if (group1 is group_id.Gi_first_letter)
+            else if (this is group_id.Gi_first_letter)
             {
-              group_id.Gi_first_letter gIFirstLetter1 = (group_id.Gi_first_letter) group1;
+              group_id.Gi_first_letter gIFirstLetter1 = (group_id.Gi_first_letter) this;
               group_id.Gi_first_letter gIFirstLetter2 = (group_id.Gi_first_letter) obj;
               return gIFirstLetter1.Item.Equals(gIFirstLetter2.Item);
             }
-            else if (group1 is group_id.Gi_color_name)
+            else if (this is group_id.Gi_color_name)
             {
-              group_id.Gi_color_name gIColorName1 = (group_id.Gi_color_name) group1;
+              group_id.Gi_color_name gIColorName1 = (group_id.Gi_color_name) this;
               group_id.Gi_color_name gIColorName2 = (group_id.Gi_color_name) obj;
               return gIColorName1.Item.Equals((object) gIColorName2.Item);
             }
