@@ -5,7 +5,6 @@ using Microsoft.FSharp.Core;
 
 public static partial class Tabbles_decl {
 
-// text_special_effect /////////////
 public partial class text_special_effect : System.Collections.IStructuralEquatable, System.IComparable, System.Collections.IStructuralComparable {
 
   /// <summary>

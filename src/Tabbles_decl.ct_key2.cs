@@ -86,7 +86,7 @@ public static partial class Tabbles_decl
             {
                 // Links get 0 and files 1. CompareTo uses the same numbers, so every link sorts
                 // before every file.
-                return this is Ct2File ? (int)1 : 0;
+                return this is Ct2File ? 1 : 0;
             }
         }
 
@@ -225,7 +225,7 @@ public static partial class Tabbles_decl
             var obj2 = (ct_key2)obj;
             if (this != null)
             {
-                if (((ct_key2)obj) != null)
+                if (obj2 != null)
                 {
                     int tag = this is Ct2File ? 1 : 0;
                     int tag2 = obj2 is Ct2File ? 1 : 0;
@@ -242,7 +242,7 @@ public static partial class Tabbles_decl
             else
 
             {
-                if (((ct_key2)obj) != null)
+                if (obj2 != null)
                 { return -1; }
                 return 0;
             }
@@ -293,8 +293,8 @@ public static partial class Tabbles_decl
                 var obj2 = obj as ct_key2;
                 if (obj2 != null)
                 {
-                    int tag = this is Ct2File ? (int)1 : (int)0;
-                    int tag2 = ((ct_key2)obj2) is Ct2File ? (int)1 : (int)0;
+                    int tag = this is Ct2File ? 1 : 0;
+                    int tag2 = obj2 is Ct2File ? 1 : 0;
                     if (tag == tag2)
                     {
                         return this is Ct2Url

@@ -517,7 +517,7 @@ namespace App.Styles {
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     internal static readonly TimeSpan AnimationDuration = TimeSpan.FromSeconds(0.112);
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    internal static readonly System.Windows.Media.Color AccentColor = System.Windows.Media.Color.FromRgb(byte.MaxValue, (byte) 100, (byte) 0);
+    internal static readonly System.Windows.Media.Color AccentColor = System.Windows.Media.Color.FromRgb(byte.MaxValue, 100, 0);
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     internal static int Generation;
   }
